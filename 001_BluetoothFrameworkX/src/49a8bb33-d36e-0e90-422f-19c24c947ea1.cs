@@ -479,5 +479,27 @@ namespace BluetoothFrameworkX
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        event IBFIrDADiscoveryXEvents_OnStartMonitoringEventHandler IBFIrDADiscoveryXEvents_Event.OnStartMonitoring { add { add_OnStartMonitoring(value); } remove { remove_OnStartMonitoring(value); } }
+        event IBFIrDADiscoveryXEvents_OnStartSearchEventHandler IBFIrDADiscoveryXEvents_Event.OnStartSearch { add { add_OnStartSearch(value); } remove { remove_OnStartSearch(value); } }
+        event IBFIrDADiscoveryXEvents_OnStopMonitoringEventHandler IBFIrDADiscoveryXEvents_Event.OnStopMonitoring { add { add_OnStopMonitoring(value); } remove { remove_OnStopMonitoring(value); } }
+        event IBFIrDADiscoveryXEvents_OnStopSearchEventHandler IBFIrDADiscoveryXEvents_Event.OnStopSearch { add { add_OnStopSearch(value); } remove { remove_OnStopSearch(value); } }
+        event IBFIrDADiscoveryXEvents_OnDeviceFoundEventHandler IBFIrDADiscoveryXEvents_Event.OnDeviceFound { add { add_OnDeviceFound(value); } remove { remove_OnDeviceFound(value); } }
+        event IBFIrDADiscoveryXEvents_OnDeviceLostEventHandler IBFIrDADiscoveryXEvents_Event.OnDeviceLost { add { add_OnDeviceLost(value); } remove { remove_OnDeviceLost(value); } }
+        event IBFIrDADiscoveryXEvents_OnCompleteEventHandler IBFIrDADiscoveryXEvents_Event.OnComplete { add { add_OnComplete(value); } remove { remove_OnComplete(value); } }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFIrDADiscoveryXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
 }

@@ -54,5 +54,20 @@ namespace BluetoothFrameworkX
             Finalize();
             GC.SuppressFinalize(this);
         }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFAPIInfoXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
 }

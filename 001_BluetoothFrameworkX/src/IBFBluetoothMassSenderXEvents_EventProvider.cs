@@ -739,5 +739,33 @@ new byte[]{unchecked((byte)0xBC),unchecked((byte)0x1D),unchecked((byte)0xFB),unc
             Finalize();
             GC.SuppressFinalize(this);
         }    
+        event IBFBluetoothMassSenderXEvents_OnDiscoveryCompleteEventHandler IBFBluetoothMassSenderXEvents_Event.OnDiscoveryComplete { add { add_OnDiscoveryComplete(value); } remove { remove_OnDiscoveryComplete(value); } }
+        event IBFBluetoothMassSenderXEvents_OnDiscoveryStartedEventHandler IBFBluetoothMassSenderXEvents_Event.OnDiscoveryStarted { add { add_OnDiscoveryStarted(value); } remove { remove_OnDiscoveryStarted(value); } }
+        event IBFBluetoothMassSenderXEvents_OnStartedEventHandler IBFBluetoothMassSenderXEvents_Event.OnStarted { add { add_OnStarted(value); } remove { remove_OnStarted(value); } }
+        event IBFBluetoothMassSenderXEvents_OnStoppedEventHandler IBFBluetoothMassSenderXEvents_Event.OnStopped { add { add_OnStopped(value); } remove { remove_OnStopped(value); } }
+        event IBFBluetoothMassSenderXEvents_OnAcceptDeviceEventHandler IBFBluetoothMassSenderXEvents_Event.OnAcceptDevice { add { add_OnAcceptDevice(value); } remove { remove_OnAcceptDevice(value); } }
+        event IBFBluetoothMassSenderXEvents_OnNeedFileEventHandler IBFBluetoothMassSenderXEvents_Event.OnNeedFile { add { add_OnNeedFile(value); } remove { remove_OnNeedFile(value); } }
+        event IBFBluetoothMassSenderXEvents_OnSendCompleteEventHandler IBFBluetoothMassSenderXEvents_Event.OnSendComplete { add { add_OnSendComplete(value); } remove { remove_OnSendComplete(value); } }
+        event IBFBluetoothMassSenderXEvents_OnSendStartEventHandler IBFBluetoothMassSenderXEvents_Event.OnSendStart { add { add_OnSendStart(value); } remove { remove_OnSendStart(value); } }
+        event IBFBluetoothMassSenderXEvents_OnSendvCardCompleteEventHandler IBFBluetoothMassSenderXEvents_Event.OnSendvCardComplete { add { add_OnSendvCardComplete(value); } remove { remove_OnSendvCardComplete(value); } }
+        event IBFBluetoothMassSenderXEvents_OnSendvCardStartEventHandler IBFBluetoothMassSenderXEvents_Event.OnSendvCardStart { add { add_OnSendvCardStart(value); } remove { remove_OnSendvCardStart(value); } }
+        event IBFBluetoothMassSenderXEvents_OnSendFileCompleteEventHandler IBFBluetoothMassSenderXEvents_Event.OnSendFileComplete { add { add_OnSendFileComplete(value); } remove { remove_OnSendFileComplete(value); } }
+        event IBFBluetoothMassSenderXEvents_OnSendFileStartEventHandler IBFBluetoothMassSenderXEvents_Event.OnSendFileStart { add { add_OnSendFileStart(value); } remove { remove_OnSendFileStart(value); } }
+        event IBFBluetoothMassSenderXEvents_OnProgressEventHandler IBFBluetoothMassSenderXEvents_Event.OnProgress { add { add_OnProgress(value); } remove { remove_OnProgress(value); } }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFBluetoothMassSenderXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
 }

@@ -542,11 +542,35 @@ namespace BluetoothFrameworkX
     {
         // Dispose runs the finalizer through reflection. Reflection dispatches the call virtually,
         // so the most derived Finalize runs. SuppressFinalize then stops the garbage collector
-        // from running it a second time. Event registrations are not touched here; handlers still
-        // advised stay connected.
+        // from running it a second time. The finalizer unadvises every handler still advised.
         typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         System.GC.SuppressFinalize(this);
         return;
+    }
+
+    event IBFGSMModemClientXEvents_OnNewEventHandler IBFGSMModemClientXEvents_Event.OnNew { add { add_OnNew(value); } remove { remove_OnNew(value); } }
+    event IBFGSMModemClientXEvents_OnProgressEventHandler IBFGSMModemClientXEvents_Event.OnProgress { add { add_OnProgress(value); } remove { remove_OnProgress(value); } }
+    event IBFGSMModemClientXEvents_OnSendCompleteEventHandler IBFGSMModemClientXEvents_Event.OnSendComplete { add { add_OnSendComplete(value); } remove { remove_OnSendComplete(value); } }
+    event IBFGSMModemClientXEvents_OnSendStartEventHandler IBFGSMModemClientXEvents_Event.OnSendStart { add { add_OnSendStart(value); } remove { remove_OnSendStart(value); } }
+    event IBFGSMModemClientXEvents_OnDisconnectEventHandler IBFGSMModemClientXEvents_Event.OnDisconnect { add { add_OnDisconnect(value); } remove { remove_OnDisconnect(value); } }
+    event IBFGSMModemClientXEvents_OnDataEventHandler IBFGSMModemClientXEvents_Event.OnData { add { add_OnData(value); } remove { remove_OnData(value); } }
+    event IBFGSMModemClientXEvents_OnDownEventHandler IBFGSMModemClientXEvents_Event.OnDown { add { add_OnDown(value); } remove { remove_OnDown(value); } }
+    event IBFGSMModemClientXEvents_OnUpEventHandler IBFGSMModemClientXEvents_Event.OnUp { add { add_OnUp(value); } remove { remove_OnUp(value); } }
+    event IBFGSMModemClientXEvents_OnPhonebookProgressEventHandler IBFGSMModemClientXEvents_Event.OnPhonebookProgress { add { add_OnPhonebookProgress(value); } remove { remove_OnPhonebookProgress(value); } }
+    /// <summary>
+    /// Unadvises every sink still in the list and releases the connection point, leaving both
+    /// fields null, so the next add looks the connection point up again.
+    /// </summary>
+    ~IBFGSMModemClientXEvents_EventProvider()
+    {
+        lock (this)
+        {
+            if (m_ConnectionPoint == null) return;
+            foreach (IBFGSMModemClientXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+        }
     }
   }
 }

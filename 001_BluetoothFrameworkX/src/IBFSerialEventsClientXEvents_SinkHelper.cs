@@ -237,5 +237,23 @@ namespace BluetoothFrameworkX
             Finalize();
             GC.SuppressFinalize(this);
         }
+        event IBFSerialEventsClientXEvents_OnEventEventHandler IBFSerialEventsClientXEvents_Event.OnEvent { add { add_OnEvent(value); } remove { remove_OnEvent(value); } }
+        event IBFSerialEventsClientXEvents_OnDataEventHandler IBFSerialEventsClientXEvents_Event.OnData { add { add_OnData(value); } remove { remove_OnData(value); } }
+        event IBFSerialEventsClientXEvents_OnDisconnectEventHandler IBFSerialEventsClientXEvents_Event.OnDisconnect { add { add_OnDisconnect(value); } remove { remove_OnDisconnect(value); } }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFSerialEventsClientXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
 }

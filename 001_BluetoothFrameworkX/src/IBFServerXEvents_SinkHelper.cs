@@ -242,5 +242,23 @@ namespace BluetoothFrameworkX
             Finalize();
             GC.SuppressFinalize(this);
         }
+        event IBFServerXEvents_OnConnectEventHandler IBFServerXEvents_Event.OnConnect { add { add_OnConnect(value); } remove { remove_OnConnect(value); } }
+        event IBFServerXEvents_OnDisconnectEventHandler IBFServerXEvents_Event.OnDisconnect { add { add_OnDisconnect(value); } remove { remove_OnDisconnect(value); } }
+        event IBFServerXEvents_OnDataEventHandler IBFServerXEvents_Event.OnData { add { add_OnData(value); } remove { remove_OnData(value); } }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFServerXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
 }

@@ -544,6 +544,28 @@ namespace BluetoothFrameworkX
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        event IBFBluetoothDiscoveryXEvents_OnStartMonitoringEventHandler IBFBluetoothDiscoveryXEvents_Event.OnStartMonitoring { add { add_OnStartMonitoring(value); } remove { remove_OnStartMonitoring(value); } }
+        event IBFBluetoothDiscoveryXEvents_OnStartSearchEventHandler IBFBluetoothDiscoveryXEvents_Event.OnStartSearch { add { add_OnStartSearch(value); } remove { remove_OnStartSearch(value); } }
+        event IBFBluetoothDiscoveryXEvents_OnStopMonitoringEventHandler IBFBluetoothDiscoveryXEvents_Event.OnStopMonitoring { add { add_OnStopMonitoring(value); } remove { remove_OnStopMonitoring(value); } }
+        event IBFBluetoothDiscoveryXEvents_OnStopSearchEventHandler IBFBluetoothDiscoveryXEvents_Event.OnStopSearch { add { add_OnStopSearch(value); } remove { remove_OnStopSearch(value); } }
+        event IBFBluetoothDiscoveryXEvents_OnDeviceFoundEventHandler IBFBluetoothDiscoveryXEvents_Event.OnDeviceFound { add { add_OnDeviceFound(value); } remove { remove_OnDeviceFound(value); } }
+        event IBFBluetoothDiscoveryXEvents_OnDeviceLostEventHandler IBFBluetoothDiscoveryXEvents_Event.OnDeviceLost { add { add_OnDeviceLost(value); } remove { remove_OnDeviceLost(value); } }
+        event IBFBluetoothDiscoveryXEvents_OnCompleteEventHandler IBFBluetoothDiscoveryXEvents_Event.OnComplete { add { add_OnComplete(value); } remove { remove_OnComplete(value); } }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFBluetoothDiscoveryXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
     
     /// <summary>
@@ -870,6 +892,24 @@ namespace BluetoothFrameworkX
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        event IBFSyncClientXEvents_OnProgressEventHandler IBFSyncClientXEvents_Event.OnProgress { add { add_OnProgress(value); } remove { remove_OnProgress(value); } }
+        event IBFSyncClientXEvents_OnDisconnectEventHandler IBFSyncClientXEvents_Event.OnDisconnect { add { add_OnDisconnect(value); } remove { remove_OnDisconnect(value); } }
+        event IBFSyncClientXEvents_OnDataEventHandler IBFSyncClientXEvents_Event.OnData { add { add_OnData(value); } remove { remove_OnData(value); } }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFSyncClientXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
     
     /// <summary>
@@ -1184,6 +1224,24 @@ namespace BluetoothFrameworkX
         {
             this.Finalize();
             System.GC.SuppressFinalize(this);
+        }
+        event IBFObjectPushClientXEvents_OnProgressEventHandler IBFObjectPushClientXEvents_Event.OnProgress { add { add_OnProgress(value); } remove { remove_OnProgress(value); } }
+        event IBFObjectPushClientXEvents_OnDisconnectEventHandler IBFObjectPushClientXEvents_Event.OnDisconnect { add { add_OnDisconnect(value); } remove { remove_OnDisconnect(value); } }
+        event IBFObjectPushClientXEvents_OnDataEventHandler IBFObjectPushClientXEvents_Event.OnData { add { add_OnData(value); } remove { remove_OnData(value); } }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFObjectPushClientXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
     }
 }

@@ -34,6 +34,18 @@ namespace BluetoothFrameworkX
         virtual public extern string BoolToStr([In] bool BoolVal);
         [DispId(9)]
         virtual public extern void Redetect();
+        [DispId(2)]
+        virtual public extern BFBluetoothAPIsX BluetoothAPIs { get; }
+        [DispId(28)]
+        virtual public extern BFAPITransportsX Transports { get; }
+        [DispId(3)]
+        virtual public extern bool HasBluetooth { get; }
+        [DispId(4)]
+        virtual public extern bool HasIrDA { get; }
+        [DispId(5)]
+        virtual public extern bool HasSerial { get; }
+        [DispId(10)]
+        virtual public extern bool ActiveSync { get; }
     }
     
     [Guid("935780C7-097D-4EC4-B66E-235573AA3D07")]
@@ -83,6 +95,7 @@ namespace BluetoothFrameworkX
         virtual public extern void Open();
         [DispId(-552)]
         virtual public extern void AboutBox();
+        virtual public extern event IBFAuthenticatorXEvents_OnPINRequestEventHandler OnPINRequest;
     }
     /// <summary>
     /// With Pack = 4 the enum takes 4 bytes and Percent 2, so the struct is padded to 8 bytes.
@@ -143,6 +156,22 @@ namespace BluetoothFrameworkX
         virtual public extern void Open();
         [DispId(-552)]
         virtual public extern void AboutBox();
+        [DispId(3)]
+        virtual public extern bool Active { get; set; }
+        [DispId(4)]
+        virtual public extern string Address { get; set; }
+        [DispId(5)]
+        virtual public extern bool Authentication { get; set; }
+        [DispId(7)]
+        virtual public extern bool Encryption { get; set; }
+        [DispId(8)]
+        virtual public extern int Port { get; set; }
+        [DispId(9)]
+        virtual public extern string Service { get; set; }
+        [DispId(35)]
+        virtual public extern string ServiceUUID { get; set; }
+        [DispId(6)]
+        virtual public extern BFBluetoothRadioX Radio { get; set; }
     }
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("E7D6AF04-1AD1-4621-B6CF-68B836546F9A"), ComSourceInterfaces("BluetoothFrameworkX.IBFBluetoothCOMPortCreatorXEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class BFBluetoothCOMPortCreatorXClass : IBFBluetoothCOMPortCreatorX, BFBluetoothCOMPortCreatorX, IBFBluetoothCOMPortCreatorXEvents_Event
@@ -153,6 +182,28 @@ namespace BluetoothFrameworkX
         virtual public extern void Open();
         [DispId(-552)]
         virtual public extern void AboutBox();
+        [DispId(4)]
+        virtual public extern bool Active { get; set; }
+        [DispId(5)]
+        virtual public extern short COMNumber { get; }
+        [DispId(6)]
+        virtual public extern string Address { get; set; }
+        [DispId(7)]
+        virtual public extern bool Authentication { get; set; }
+        [DispId(8)]
+        virtual public extern bool Encryption { get; set; }
+        [DispId(9)]
+        virtual public extern int Port { get; set; }
+        [DispId(10)]
+        virtual public extern string Service { get; set; }
+        [DispId(3)]
+        virtual public extern string ServiceUUID { get; set; }
+        [DispId(11)]
+        virtual public extern bool AutoDetect { get; set; }
+        [DispId(12)]
+        virtual public extern BFBluetoothRadioX Radio { get; set; }
+        [DispId(13)]
+        virtual public extern BFBluetoothDeviceX Device { get; set; }
     }
     /// <summary>
     /// This class has FCanCreate but not FControl and declares no event source, so it is a plain
@@ -198,6 +249,17 @@ namespace BluetoothFrameworkX
         virtual public extern BFBluetoothRadiosX EnumRadios();
         [DispId(9)]
         virtual public extern bool CheckDevice([In, MarshalAs(UnmanagedType.BStr)] string Address);
+        [DispId(3)]
+        virtual public extern bool Monitoring { get; }
+        [DispId(4)]
+        virtual public extern int Delay { get; set; }
+        virtual public extern event IBFBluetoothDiscoveryXEvents_OnStartMonitoringEventHandler OnStartMonitoring;
+        virtual public extern event IBFBluetoothDiscoveryXEvents_OnStartSearchEventHandler OnStartSearch;
+        virtual public extern event IBFBluetoothDiscoveryXEvents_OnStopMonitoringEventHandler OnStopMonitoring;
+        virtual public extern event IBFBluetoothDiscoveryXEvents_OnStopSearchEventHandler OnStopSearch;
+        virtual public extern event IBFBluetoothDiscoveryXEvents_OnDeviceFoundEventHandler OnDeviceFound;
+        virtual public extern event IBFBluetoothDiscoveryXEvents_OnDeviceLostEventHandler OnDeviceLost;
+        virtual public extern event IBFBluetoothDiscoveryXEvents_OnCompleteEventHandler OnComplete;
     }
 
     [Guid("480D6670-45D9-4E4E-803A-58A32B6C1EFE"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BluetoothFrameworkX.IBFBluetoothMassSenderXEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ComImport]
@@ -209,6 +271,19 @@ namespace BluetoothFrameworkX
         virtual public extern void Stop();
         [DispId(-552)]
         virtual public extern void AboutBox();
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnDiscoveryCompleteEventHandler OnDiscoveryComplete;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnDiscoveryStartedEventHandler OnDiscoveryStarted;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnStartedEventHandler OnStarted;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnStoppedEventHandler OnStopped;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnAcceptDeviceEventHandler OnAcceptDevice;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnNeedFileEventHandler OnNeedFile;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnSendCompleteEventHandler OnSendComplete;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnSendStartEventHandler OnSendStart;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnSendvCardCompleteEventHandler OnSendvCardComplete;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnSendvCardStartEventHandler OnSendvCardStart;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnSendFileCompleteEventHandler OnSendFileComplete;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnSendFileStartEventHandler OnSendFileStart;
+        virtual public extern event IBFBluetoothMassSenderXEvents_OnProgressEventHandler OnProgress;
     }
     /// <summary>
     /// Like the device class, this is a creatable object with no events. The same object instance
@@ -240,6 +315,16 @@ namespace BluetoothFrameworkX
     {
         [DispId(-552)]
         virtual public extern void AboutBox();
+        [DispId(1)]
+        virtual public extern bool Flash { get; set; }
+        [DispId(2)]
+        virtual public extern int FlashInterval { get; set; }
+        [DispId(3)]
+        virtual public extern short FlashLevel { get; set; }
+        [DispId(4)]
+        virtual public extern short Level { get; set; }
+        [DispId(5)]
+        virtual public extern bool Visible { get; set; }
     }
 
     [Guid("C133F18C-37A2-496E-89BE-C8DEDA07650D"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ComSourceInterfaces("BluetoothFrameworkX.IBFClientXEvents\0\0")]
@@ -261,6 +346,8 @@ namespace BluetoothFrameworkX
         virtual public extern void Read([In, MarshalAs(UnmanagedType.Interface)] BFByteArrayX Data, [In, Out] ref int Size, [In] bool WaitForData);
         [DispId(40)]
         virtual public extern void Write([In, MarshalAs(UnmanagedType.Interface)] BFByteArrayX Data);
+        virtual public extern event IBFClientXEvents_OnDisconnectEventHandler OnDisconnect;
+        virtual public extern event IBFClientXEvents_OnDataEventHandler OnData;
     }
 
     [Guid("31965358-AECC-47A3-AFA7-48C3CB5BC2C6")]
@@ -322,5 +409,36 @@ namespace BluetoothFrameworkX
         /// </summary>
         [DispId(17)]
         virtual public extern void Get([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, MarshalAs(UnmanagedType.Interface)] BFByteArrayX AObject);
+        [DispId(6)]
+        virtual public extern short PacketSize { get; set; }
+        [DispId(10)]
+        virtual public extern bool Active { get; set; }
+        [DispId(11)]
+        virtual public extern int ReadBuffer { get; set; }
+        [DispId(12)]
+        virtual public extern int ReadTimeOut { get; set; }
+        [DispId(13)]
+        virtual public extern BFAPITransportX Transport { get; set; }
+        [DispId(14)]
+        virtual public extern int WriteBuffer { get; set; }
+        [DispId(15)]
+        virtual public extern int WriteTimeOut { get; set; }
+        [DispId(41)]
+        virtual public extern BFBluetoothClientTransportX BluetoothTransport { get; }
+        [DispId(42)]
+        virtual public extern BFCOMPortClientTransportX COMPortTransport { get; }
+        [DispId(43)]
+        virtual public extern BFIrDAClientTransportX IrDATransport { get; }
+        [DispId(2)]
+        virtual public extern short LastError { get; }
+        [DispId(16)]
+        virtual public extern int ConnectTimeOut { get; set; }
+        [DispId(18)]
+        virtual public extern bool AutoDetect { get; set; }
+        [DispId(19)]
+        virtual public extern bool UseActiveSync { get; set; }
+        virtual public extern event IBFFileTransferClientXEvents_OnProgressEventHandler OnProgress;
+        virtual public extern event IBFFileTransferClientXEvents_OnDisconnectEventHandler OnDisconnect;
+        virtual public extern event IBFFileTransferClientXEvents_OnDataEventHandler OnData;
     }
 }

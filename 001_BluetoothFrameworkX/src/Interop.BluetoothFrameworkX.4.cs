@@ -151,6 +151,123 @@ namespace BluetoothFrameworkX
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(41)]
         public virtual extern void WritePhonebook([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] BFvCardsX vCards);
+        
+        [System.Runtime.InteropServices.DispId(4)]
+        public virtual extern string ServiceCenter { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(11)]
+        public virtual extern bool Active { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(12)]
+        public virtual extern int ReadBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(13)]
+        public virtual extern int ReadTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(14)]
+        public virtual extern BFAPITransportX Transport { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(15)]
+        public virtual extern int WriteBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(16)]
+        public virtual extern int WriteTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(47)]
+        public virtual extern BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(48)]
+        public virtual extern BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(49)]
+        public virtual extern BFIrDAClientTransportX IrDATransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(5)]
+        public virtual extern BFSMSEncodingX Encoding { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(6)]
+        public virtual extern short ValidPeriod { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(7)]
+        public virtual extern string Clock { get; }
+        
+        [System.Runtime.InteropServices.DispId(17)]
+        public virtual extern string IMEI { get; }
+        
+        [System.Runtime.InteropServices.DispId(18)]
+        public virtual extern string IMSI { get; }
+        
+        [System.Runtime.InteropServices.DispId(19)]
+        public virtual extern string Manufacturer { get; }
+        
+        [System.Runtime.InteropServices.DispId(20)]
+        public virtual extern string Model { get; }
+        
+        [System.Runtime.InteropServices.DispId(21)]
+        public virtual extern short Signal { get; }
+        
+        [System.Runtime.InteropServices.DispId(22)]
+        public virtual extern string SoftVersion { get; }
+        
+        [System.Runtime.InteropServices.DispId(23)]
+        public virtual extern BFBatteryChargeX BatteryCharge { get; }
+        
+        [System.Runtime.InteropServices.DispId(24)]
+        public virtual extern bool SMSEnabled { get; }
+        
+        [System.Runtime.InteropServices.DispId(27)]
+        public virtual extern bool MassSendingStarted { get; }
+        
+        [System.Runtime.InteropServices.DispId(31)]
+        public virtual extern bool KeypadSupported { get; }
+        
+        [System.Runtime.InteropServices.DispId(32)]
+        public virtual extern BFPhonebooksX SupportedPhonebooks { get; }
+        
+        [System.Runtime.InteropServices.DispId(35)]
+        public virtual extern int ConnectTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(39)]
+        public virtual extern bool AutoDetect { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(40)]
+        public virtual extern bool DisableATCommand { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(50)]
+        public virtual extern int PhonebookRecordsCount { get; }
+        
+        [System.Runtime.InteropServices.DispId(33)]
+        public virtual extern BFPhonebookX Phonebook { get; set; }
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispId(45)]
+        [System.Runtime.InteropServices.TypeLibFunc(((short)(1024)))]
+        public virtual extern BFSMSMemoryX get_PrefferedMemory([System.Runtime.InteropServices.InAttribute()] BFSMSMemoryTypeX MemoryType);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispId(45)]
+        [System.Runtime.InteropServices.TypeLibFunc(((short)(1024)))]
+        public virtual extern void set_PrefferedMemory([System.Runtime.InteropServices.InAttribute()] BFSMSMemoryTypeX MemoryType, [System.Runtime.InteropServices.InAttribute()] BFSMSMemoryX value);
+        
+        public virtual extern event IBFGSMModemClientXEvents_OnNewEventHandler OnNew;
+        
+        public virtual extern event IBFGSMModemClientXEvents_OnProgressEventHandler OnProgress;
+        
+        public virtual extern event IBFGSMModemClientXEvents_OnSendCompleteEventHandler OnSendComplete;
+        
+        public virtual extern event IBFGSMModemClientXEvents_OnSendStartEventHandler OnSendStart;
+        
+        public virtual extern event IBFGSMModemClientXEvents_OnDisconnectEventHandler OnDisconnect;
+        
+        public virtual extern event IBFGSMModemClientXEvents_OnDataEventHandler OnData;
+        
+        public virtual extern event IBFGSMModemClientXEvents_OnDownEventHandler OnDown;
+        
+        public virtual extern event IBFGSMModemClientXEvents_OnUpEventHandler OnUp;
+        
+        public virtual extern event IBFGSMModemClientXEvents_OnPhonebookProgressEventHandler OnPhonebookProgress;
     }
     
     /// <summary>
@@ -204,6 +321,20 @@ namespace BluetoothFrameworkX
         [System.Runtime.InteropServices.DispId(30)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern BFIrDADevicesX Discovery([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool Blocking);
+        
+        public virtual extern event IBFIrDADiscoveryXEvents_OnStartMonitoringEventHandler OnStartMonitoring;
+        
+        public virtual extern event IBFIrDADiscoveryXEvents_OnStartSearchEventHandler OnStartSearch;
+        
+        public virtual extern event IBFIrDADiscoveryXEvents_OnStopMonitoringEventHandler OnStopMonitoring;
+        
+        public virtual extern event IBFIrDADiscoveryXEvents_OnStopSearchEventHandler OnStopSearch;
+        
+        public virtual extern event IBFIrDADiscoveryXEvents_OnDeviceFoundEventHandler OnDeviceFound;
+        
+        public virtual extern event IBFIrDADiscoveryXEvents_OnDeviceLostEventHandler OnDeviceLost;
+        
+        public virtual extern event IBFIrDADiscoveryXEvents_OnCompleteEventHandler OnComplete;
     }
     
     /// <summary>
@@ -404,6 +535,48 @@ namespace BluetoothFrameworkX
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(15)]
         public virtual extern void PutStream([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] BFByteArrayX Stream);
+        
+        [System.Runtime.InteropServices.DispId(2)]
+        public virtual extern short PacketSize { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(6)]
+        public virtual extern bool Active { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(7)]
+        public virtual extern int ReadBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(8)]
+        public virtual extern int ReadTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(9)]
+        public virtual extern BFAPITransportX Transport { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(10)]
+        public virtual extern int WriteBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(11)]
+        public virtual extern int WriteTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(36)]
+        public virtual extern BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(37)]
+        public virtual extern BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(38)]
+        public virtual extern BFIrDAClientTransportX IrDATransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(12)]
+        public virtual extern short LastError { get; }
+        
+        [System.Runtime.InteropServices.DispId(14)]
+        public virtual extern int ConnectTimeOut { get; set; }
+        
+        public virtual extern event IBFObjectPushClientXEvents_OnProgressEventHandler OnProgress;
+        
+        public virtual extern event IBFObjectPushClientXEvents_OnDisconnectEventHandler OnDisconnect;
+        
+        public virtual extern event IBFObjectPushClientXEvents_OnDataEventHandler OnData;
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -424,6 +597,49 @@ namespace BluetoothFrameworkX
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(-552)]
         public virtual extern void AboutBox();
+        
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern short PacketSize { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(4)]
+        public virtual extern bool Active { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(5)]
+        public virtual extern bool Connected { get; }
+        
+        [System.Runtime.InteropServices.DispId(6)]
+        public virtual extern int ReadBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(7)]
+        public virtual extern BFAPITransportX Transport { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(8)]
+        public virtual extern int WriteBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(34)]
+        public virtual extern BFBluetoothServerTransportX BluetoothTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(35)]
+        public virtual extern BFIrDAServerTransportX IrDATransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(9)]
+        public virtual extern string FilesDir { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(10)]
+        public virtual extern string RemoteAddress { get; }
+        
+        [System.Runtime.InteropServices.DispId(11)]
+        public virtual extern string RemoteName { get; }
+        
+        public virtual extern event IBFObjectPushServerXEvents_OnObjectStreamEventHandler OnObjectStream;
+        
+        public virtual extern event IBFObjectPushServerXEvents_OnProgressEventHandler OnProgress;
+        
+        public virtual extern event IBFObjectPushServerXEvents_OnConnectEventHandler OnConnect;
+        
+        public virtual extern event IBFObjectPushServerXEvents_OnDisconnectEventHandler OnDisconnect;
+        
+        public virtual extern event IBFObjectPushServerXEvents_OnObjectEventHandler OnObject;
     }
     
     /// <summary>
@@ -516,6 +732,51 @@ namespace BluetoothFrameworkX
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(-552)]
         public virtual extern void AboutBox();
+        
+        [System.Runtime.InteropServices.DispId(3)]
+        public virtual extern short PacketSize { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(7)]
+        public virtual extern bool Active { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(8)]
+        public virtual extern int ReadBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(9)]
+        public virtual extern int ReadTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(10)]
+        public virtual extern BFAPITransportX Transport { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(11)]
+        public virtual extern int WriteBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(12)]
+        public virtual extern int WriteTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(37)]
+        public virtual extern BFvCardsX Cards { get; }
+        
+        [System.Runtime.InteropServices.DispId(38)]
+        public virtual extern BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(39)]
+        public virtual extern BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(40)]
+        public virtual extern BFIrDAClientTransportX IrDATransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(13)]
+        public virtual extern short LastError { get; }
+        
+        [System.Runtime.InteropServices.DispId(14)]
+        public virtual extern int ConnectTimeOut { get; set; }
+        
+        public virtual extern event IBFPhoneBookClientXEvents_OnProgressEventHandler OnProgress;
+        
+        public virtual extern event IBFPhoneBookClientXEvents_OnDisconnectEventHandler OnDisconnect;
+        
+        public virtual extern event IBFPhoneBookClientXEvents_OnDataEventHandler OnData;
     }
     
     [System.Runtime.InteropServices.Guid("0402C172-1BD5-4CD9-A7AB-DA948F4A90A8")]
@@ -768,6 +1029,45 @@ namespace BluetoothFrameworkX
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(13)]
         public virtual extern void Write([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] BFByteArrayX Data);
+        
+        [System.Runtime.InteropServices.DispId(7)]
+        public virtual extern bool Active { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(8)]
+        public virtual extern int ReadBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(9)]
+        public virtual extern int ReadTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(10)]
+        public virtual extern BFAPITransportX Transport { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(11)]
+        public virtual extern int WriteBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(12)]
+        public virtual extern int WriteTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(38)]
+        public virtual extern BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(39)]
+        public virtual extern BFIrDAClientTransportX IrDATransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(40)]
+        public virtual extern BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(2)]
+        public virtual extern int ConnectTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(14)]
+        public virtual extern bool AutoDetect { get; set; }
+        
+        public virtual extern event IBFSerialEventsClientXEvents_OnEventEventHandler OnEvent;
+        
+        public virtual extern event IBFSerialEventsClientXEvents_OnDataEventHandler OnData;
+        
+        public virtual extern event IBFSerialEventsClientXEvents_OnDisconnectEventHandler OnDisconnect;
     }
     
     /// <summary>
@@ -808,5 +1108,42 @@ namespace BluetoothFrameworkX
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(41)]
         public virtual extern void Write([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] BFByteArrayX Data);
+        
+        [System.Runtime.InteropServices.DispId(7)]
+        public virtual extern bool Active { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(8)]
+        public virtual extern int ReadBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(9)]
+        public virtual extern int ReadTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(10)]
+        public virtual extern BFAPITransportX Transport { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(11)]
+        public virtual extern int WriteBuffer { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(12)]
+        public virtual extern int WriteTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(37)]
+        public virtual extern BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(38)]
+        public virtual extern BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(39)]
+        public virtual extern BFIrDAClientTransportX IrDATransport { get; }
+        
+        [System.Runtime.InteropServices.DispId(2)]
+        public virtual extern int ConnectTimeOut { get; set; }
+        
+        [System.Runtime.InteropServices.DispId(3)]
+        public virtual extern bool AutoDetect { get; set; }
+        
+        public virtual extern event IBFSerialPortClientXEvents_OnDisconnectEventHandler OnDisconnect;
+        
+        public virtual extern event IBFSerialPortClientXEvents_OnDataEventHandler OnData;
     }
 }

@@ -41,6 +41,27 @@ namespace BluetoothFrameworkX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(34)]
         public virtual extern void Write([In] [MarshalAs(UnmanagedType.Interface)] BFByteArrayX Data);
+        [DispId(4)]
+        public virtual extern bool Active { get; set; }
+        [DispId(5)]
+        public virtual extern bool Connected { get; }
+        [DispId(6)]
+        public virtual extern int ReadBuffer { get; set; }
+        [DispId(7)]
+        public virtual extern BFAPITransportX Transport { get; set; }
+        [DispId(8)]
+        public virtual extern int WriteBuffer { get; set; }
+        [DispId(35)]
+        public virtual extern BFBluetoothServerTransportX BluetoothTransport { get; }
+        [DispId(36)]
+        public virtual extern BFIrDAServerTransportX IrDATransport { get; }
+        [DispId(1)]
+        public virtual extern string RemoteAddress { get; }
+        [DispId(9)]
+        public virtual extern string RemoteName { get; }
+        public virtual extern event IBFServerXEvents_OnConnectEventHandler OnConnect;
+        public virtual extern event IBFServerXEvents_OnDisconnectEventHandler OnDisconnect;
+        public virtual extern event IBFServerXEvents_OnDataEventHandler OnData;
     }
     [ComImport]
     [Guid("A11836A9-5D2F-4839-984B-F1AE67662E44")]
@@ -52,6 +73,10 @@ namespace BluetoothFrameworkX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+        [DispId(1)]
+        public virtual extern short Level { get; set; }
+        [DispId(2)]
+        public virtual extern bool Visible { get; set; }
     }
     /// <summary>
     /// Values cross the COM boundary as plain ints and must match the type library. Renumbering a
@@ -99,6 +124,33 @@ namespace BluetoothFrameworkX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(41)]
         public virtual extern void WriteObject([In] BFSyncObjectTypeX AObject, [In] [MarshalAs(UnmanagedType.BStr)] string FileName);
+        [DispId(3)]
+        public virtual extern short PacketSize { get; set; }
+        [DispId(7)]
+        public virtual extern bool Active { get; set; }
+        [DispId(8)]
+        public virtual extern int ReadBuffer { get; set; }
+        [DispId(9)]
+        public virtual extern int ReadTimeOut { get; set; }
+        [DispId(10)]
+        public virtual extern BFAPITransportX Transport { get; set; }
+        [DispId(11)]
+        public virtual extern int WriteBuffer { get; set; }
+        [DispId(12)]
+        public virtual extern int WriteTimeOut { get; set; }
+        [DispId(37)]
+        public virtual extern BFBluetoothClientTransportX BluetoothTransport { get; }
+        [DispId(38)]
+        public virtual extern BFCOMPortClientTransportX COMPortTransport { get; }
+        [DispId(39)]
+        public virtual extern BFIrDAClientTransportX IrDATransport { get; }
+        [DispId(1)]
+        public virtual extern short LastError { get; }
+        [DispId(2)]
+        public virtual extern int ConnectTimeOut { get; set; }
+        public virtual extern event IBFSyncClientXEvents_OnProgressEventHandler OnProgress;
+        public virtual extern event IBFSyncClientXEvents_OnDisconnectEventHandler OnDisconnect;
+        public virtual extern event IBFSyncClientXEvents_OnDataEventHandler OnData;
     }
     /// <summary>
     /// ReadObject and WriteObject send this value as an int, so each number here must stay equal to
@@ -181,6 +233,18 @@ namespace BluetoothFrameworkX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(9)]
         void Redetect();
+        [DispId(2)]
+        BFBluetoothAPIsX BluetoothAPIs { get; }
+        [DispId(28)]
+        BFAPITransportsX Transports { get; }
+        [DispId(3)]
+        bool HasBluetooth { get; }
+        [DispId(4)]
+        bool HasIrDA { get; }
+        [DispId(5)]
+        bool HasSerial { get; }
+        [DispId(10)]
+        bool ActiveSync { get; }
     }
     [ComImport]
     [Guid("C03DED84-9190-41E7-9992-B2A41FE17693")]
@@ -236,6 +300,22 @@ namespace BluetoothFrameworkX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(-552)]
         void AboutBox();
+        [DispId(3)]
+        bool Active { get; set; }
+        [DispId(4)]
+        string Address { get; set; }
+        [DispId(5)]
+        bool Authentication { get; set; }
+        [DispId(7)]
+        bool Encryption { get; set; }
+        [DispId(8)]
+        int Port { get; set; }
+        [DispId(9)]
+        string Service { get; set; }
+        [DispId(35)]
+        string ServiceUUID { get; set; }
+        [DispId(6)]
+        BFBluetoothRadioX Radio { get; set; }
     }
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -251,6 +331,28 @@ namespace BluetoothFrameworkX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(-552)]
         void AboutBox();
+        [DispId(4)]
+        bool Active { get; set; }
+        [DispId(5)]
+        short COMNumber { get; }
+        [DispId(6)]
+        string Address { get; set; }
+        [DispId(7)]
+        bool Authentication { get; set; }
+        [DispId(8)]
+        bool Encryption { get; set; }
+        [DispId(9)]
+        int Port { get; set; }
+        [DispId(10)]
+        string Service { get; set; }
+        [DispId(3)]
+        string ServiceUUID { get; set; }
+        [DispId(11)]
+        bool AutoDetect { get; set; }
+        [DispId(12)]
+        BFBluetoothRadioX Radio { get; set; }
+        [DispId(13)]
+        BFBluetoothDeviceX Device { get; set; }
     }
     [ComImport]
     [Guid("F0BB1C22-5BEA-4ABB-A539-1A2ABB269B3A")]
@@ -305,6 +407,10 @@ namespace BluetoothFrameworkX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(9)]
         bool CheckDevice([In] [MarshalAs(UnmanagedType.BStr)] string Address);
+        [DispId(3)]
+        bool Monitoring { get; }
+        [DispId(4)]
+        int Delay { get; set; }
     }
     /// <summary>
     /// This is a pure IDispatch source interface. DispIds 1 to 7 are matched by number, which is

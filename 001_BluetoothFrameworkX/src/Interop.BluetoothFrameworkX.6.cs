@@ -174,6 +174,21 @@ namespace BluetoothFrameworkX {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(-552)]
         void AboutBox();
+        
+        [DispId(1)]
+        bool Flash { get; set; }
+        
+        [DispId(2)]
+        int FlashInterval { get; set; }
+        
+        [DispId(3)]
+        short FlashLevel { get; set; }
+        
+        [DispId(4)]
+        short Level { get; set; }
+        
+        [DispId(5)]
+        bool Visible { get; set; }
     }
 
     [Guid("20B257DF-B1A5-47B1-8E10-A8B357098D1E")]
@@ -285,6 +300,48 @@ namespace BluetoothFrameworkX {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(17)]
         void Get([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, MarshalAs(UnmanagedType.Interface)] BFByteArrayX AObject);
+        
+        [DispId(6)]
+        short PacketSize { get; set; }
+        
+        [DispId(10)]
+        bool Active { get; set; }
+        
+        [DispId(11)]
+        int ReadBuffer { get; set; }
+        
+        [DispId(12)]
+        int ReadTimeOut { get; set; }
+        
+        [DispId(13)]
+        BFAPITransportX Transport { get; set; }
+        
+        [DispId(14)]
+        int WriteBuffer { get; set; }
+        
+        [DispId(15)]
+        int WriteTimeOut { get; set; }
+        
+        [DispId(41)]
+        BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [DispId(42)]
+        BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [DispId(43)]
+        BFIrDAClientTransportX IrDATransport { get; }
+        
+        [DispId(2)]
+        short LastError { get; }
+        
+        [DispId(16)]
+        int ConnectTimeOut { get; set; }
+        
+        [DispId(18)]
+        bool AutoDetect { get; set; }
+        
+        [DispId(19)]
+        bool UseActiveSync { get; set; }
     }
 
     /// <summary>
@@ -460,5 +517,108 @@ namespace BluetoothFrameworkX {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(41)]
         void WritePhonebook([In, MarshalAs(UnmanagedType.Interface)] BFvCardsX vCards);
+        
+        [DispId(4)]
+        string ServiceCenter { get; set; }
+        
+        [DispId(11)]
+        bool Active { get; set; }
+        
+        [DispId(12)]
+        int ReadBuffer { get; set; }
+        
+        [DispId(13)]
+        int ReadTimeOut { get; set; }
+        
+        [DispId(14)]
+        BFAPITransportX Transport { get; set; }
+        
+        [DispId(15)]
+        int WriteBuffer { get; set; }
+        
+        [DispId(16)]
+        int WriteTimeOut { get; set; }
+        
+        [DispId(47)]
+        BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [DispId(48)]
+        BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [DispId(49)]
+        BFIrDAClientTransportX IrDATransport { get; }
+        
+        [DispId(5)]
+        BFSMSEncodingX Encoding { get; set; }
+        
+        [DispId(6)]
+        short ValidPeriod { get; set; }
+        
+        [DispId(7)]
+        string Clock { get; }
+        
+        [DispId(17)]
+        string IMEI { get; }
+        
+        [DispId(18)]
+        string IMSI { get; }
+        
+        [DispId(19)]
+        string Manufacturer { get; }
+        
+        [DispId(20)]
+        string Model { get; }
+        
+        [DispId(21)]
+        short Signal { get; }
+        
+        [DispId(22)]
+        string SoftVersion { get; }
+        
+        [DispId(23)]
+        BFBatteryChargeX BatteryCharge { get; }
+        
+        [DispId(24)]
+        bool SMSEnabled { get; }
+        
+        [DispId(27)]
+        bool MassSendingStarted { get; }
+        
+        [DispId(31)]
+        bool KeypadSupported { get; }
+        
+        [DispId(32)]
+        BFPhonebooksX SupportedPhonebooks { get; }
+        
+        [DispId(35)]
+        int ConnectTimeOut { get; set; }
+        
+        [DispId(39)]
+        bool AutoDetect { get; set; }
+        
+        [DispId(40)]
+        bool DisableATCommand { get; set; }
+        
+        [DispId(50)]
+        int PhonebookRecordsCount { get; }
+        
+        [DispId(33)]
+        BFPhonebookX Phonebook { get; set; }
+
+        /// <summary>
+        /// The indexed PrefferedMemory property, in the same accessor form as
+        /// get_SupportedMemories.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(45)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+        [SpecialName]
+        BFSMSMemoryX get_PrefferedMemory([In] BFSMSMemoryTypeX MemoryType);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(45)]
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
+        [SpecialName]
+        void set_PrefferedMemory([In] BFSMSMemoryTypeX MemoryType, [In] BFSMSMemoryX value);
     }
 }

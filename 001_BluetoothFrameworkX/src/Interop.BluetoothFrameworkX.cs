@@ -208,6 +208,23 @@ namespace BluetoothFrameworkX {
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+        event IBFClientXEvents_OnDisconnectEventHandler IBFClientXEvents_Event.OnDisconnect { add { add_OnDisconnect(value); } remove { remove_OnDisconnect(value); } }
+        event IBFClientXEvents_OnDataEventHandler IBFClientXEvents_Event.OnData { add { add_OnData(value); } remove { remove_OnData(value); } }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFClientXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
     
 
@@ -332,6 +349,22 @@ namespace BluetoothFrameworkX {
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+        event IBFAuthenticatorXEvents_OnPINRequestEventHandler IBFAuthenticatorXEvents_Event.OnPINRequest { add { add_OnPINRequest(value); } remove { remove_OnPINRequest(value); } }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFAuthenticatorXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
     
 
@@ -384,6 +417,21 @@ namespace BluetoothFrameworkX {
         {
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+        /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point, leaving both
+        /// fields null, so the next add looks the connection point up again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null) return;
+                foreach (IBFSignalXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
     }
     

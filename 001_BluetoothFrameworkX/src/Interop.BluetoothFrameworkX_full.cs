@@ -69,6 +69,39 @@ namespace BluetoothFrameworkX
             [In()]
             [MarshalAs(UnmanagedType.Interface)]
             BFByteArrayX Data);
+        
+        [DispId(7)]
+        bool Active { get; set; }
+        
+        [DispId(8)]
+        int ReadBuffer { get; set; }
+        
+        [DispId(9)]
+        int ReadTimeOut { get; set; }
+        
+        [DispId(10)]
+        BFAPITransportX Transport { get; set; }
+        
+        [DispId(11)]
+        int WriteBuffer { get; set; }
+        
+        [DispId(12)]
+        int WriteTimeOut { get; set; }
+        
+        [DispId(37)]
+        BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [DispId(38)]
+        BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [DispId(39)]
+        BFIrDAClientTransportX IrDATransport { get; }
+        
+        [DispId(2)]
+        int ConnectTimeOut { get; set; }
+        
+        [DispId(3)]
+        bool AutoDetect { get; set; }
     }
 
     /// <summary>
@@ -123,6 +156,33 @@ namespace BluetoothFrameworkX
             [In()]
             [MarshalAs(UnmanagedType.Interface)]
             BFByteArrayX Data);
+        
+        [DispId(4)]
+        bool Active { get; set; }
+        
+        [DispId(5)]
+        bool Connected { get; }
+        
+        [DispId(6)]
+        int ReadBuffer { get; set; }
+        
+        [DispId(7)]
+        BFAPITransportX Transport { get; set; }
+        
+        [DispId(8)]
+        int WriteBuffer { get; set; }
+        
+        [DispId(35)]
+        BFBluetoothServerTransportX BluetoothTransport { get; }
+        
+        [DispId(36)]
+        BFIrDAServerTransportX IrDATransport { get; }
+        
+        [DispId(1)]
+        string RemoteAddress { get; }
+        
+        [DispId(9)]
+        string RemoteName { get; }
     }
 
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
@@ -169,6 +229,12 @@ namespace BluetoothFrameworkX
     {
         [DispId(-552)]
         void AboutBox();
+        
+        [DispId(1)]
+        short Level { get; set; }
+        
+        [DispId(2)]
+        bool Visible { get; set; }
     }
 
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -203,6 +269,42 @@ namespace BluetoothFrameworkX
             [In()]
             [MarshalAs(UnmanagedType.BStr)]
             string FileName);
+        
+        [DispId(3)]
+        short PacketSize { get; set; }
+        
+        [DispId(7)]
+        bool Active { get; set; }
+        
+        [DispId(8)]
+        int ReadBuffer { get; set; }
+        
+        [DispId(9)]
+        int ReadTimeOut { get; set; }
+        
+        [DispId(10)]
+        BFAPITransportX Transport { get; set; }
+        
+        [DispId(11)]
+        int WriteBuffer { get; set; }
+        
+        [DispId(12)]
+        int WriteTimeOut { get; set; }
+        
+        [DispId(37)]
+        BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [DispId(38)]
+        BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [DispId(39)]
+        BFIrDAClientTransportX IrDATransport { get; }
+        
+        [DispId(1)]
+        short LastError { get; }
+        
+        [DispId(2)]
+        int ConnectTimeOut { get; set; }
     }
 
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]

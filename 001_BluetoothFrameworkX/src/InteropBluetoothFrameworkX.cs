@@ -258,6 +258,42 @@ namespace BluetoothFrameworkX {
         /// </summary>
         [DispId(15)]
         void PutStream([In()] [MarshalAs(UnmanagedType.Interface)] BFByteArrayX Stream);
+        
+        [DispId(2)]
+        short PacketSize { get; set; }
+        
+        [DispId(6)]
+        bool Active { get; set; }
+        
+        [DispId(7)]
+        int ReadBuffer { get; set; }
+        
+        [DispId(8)]
+        int ReadTimeOut { get; set; }
+        
+        [DispId(9)]
+        BFAPITransportX Transport { get; set; }
+        
+        [DispId(10)]
+        int WriteBuffer { get; set; }
+        
+        [DispId(11)]
+        int WriteTimeOut { get; set; }
+        
+        [DispId(36)]
+        BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [DispId(37)]
+        BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [DispId(38)]
+        BFIrDAClientTransportX IrDATransport { get; }
+        
+        [DispId(12)]
+        short LastError { get; }
+        
+        [DispId(14)]
+        int ConnectTimeOut { get; set; }
     }
 
     
@@ -314,6 +350,39 @@ namespace BluetoothFrameworkX {
         
         [DispId(-552)]
         void AboutBox();
+        
+        [DispId(1)]
+        short PacketSize { get; set; }
+        
+        [DispId(4)]
+        bool Active { get; set; }
+        
+        [DispId(5)]
+        bool Connected { get; }
+        
+        [DispId(6)]
+        int ReadBuffer { get; set; }
+        
+        [DispId(7)]
+        BFAPITransportX Transport { get; set; }
+        
+        [DispId(8)]
+        int WriteBuffer { get; set; }
+        
+        [DispId(34)]
+        BFBluetoothServerTransportX BluetoothTransport { get; }
+        
+        [DispId(35)]
+        BFIrDAServerTransportX IrDATransport { get; }
+        
+        [DispId(9)]
+        string FilesDir { get; set; }
+        
+        [DispId(10)]
+        string RemoteAddress { get; }
+        
+        [DispId(11)]
+        string RemoteName { get; }
     }
 
     
@@ -396,6 +465,45 @@ namespace BluetoothFrameworkX {
         
         [DispId(-552)]
         void AboutBox();
+        
+        [DispId(3)]
+        short PacketSize { get; set; }
+        
+        [DispId(7)]
+        bool Active { get; set; }
+        
+        [DispId(8)]
+        int ReadBuffer { get; set; }
+        
+        [DispId(9)]
+        int ReadTimeOut { get; set; }
+        
+        [DispId(10)]
+        BFAPITransportX Transport { get; set; }
+        
+        [DispId(11)]
+        int WriteBuffer { get; set; }
+        
+        [DispId(12)]
+        int WriteTimeOut { get; set; }
+        
+        [DispId(37)]
+        BFvCardsX Cards { get; }
+        
+        [DispId(38)]
+        BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [DispId(39)]
+        BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [DispId(40)]
+        BFIrDAClientTransportX IrDATransport { get; }
+        
+        [DispId(13)]
+        short LastError { get; }
+        
+        [DispId(14)]
+        int ConnectTimeOut { get; set; }
     }
 
     
@@ -485,6 +593,39 @@ namespace BluetoothFrameworkX {
         
         [DispId(13)]
         void Write([In()] [MarshalAs(UnmanagedType.Interface)] BFByteArrayX Data);
+        
+        [DispId(7)]
+        bool Active { get; set; }
+        
+        [DispId(8)]
+        int ReadBuffer { get; set; }
+        
+        [DispId(9)]
+        int ReadTimeOut { get; set; }
+        
+        [DispId(10)]
+        BFAPITransportX Transport { get; set; }
+        
+        [DispId(11)]
+        int WriteBuffer { get; set; }
+        
+        [DispId(12)]
+        int WriteTimeOut { get; set; }
+        
+        [DispId(38)]
+        BFBluetoothClientTransportX BluetoothTransport { get; }
+        
+        [DispId(39)]
+        BFIrDAClientTransportX IrDATransport { get; }
+        
+        [DispId(40)]
+        BFCOMPortClientTransportX COMPortTransport { get; }
+        
+        [DispId(2)]
+        int ConnectTimeOut { get; set; }
+        
+        [DispId(14)]
+        bool AutoDetect { get; set; }
     }
 
     
