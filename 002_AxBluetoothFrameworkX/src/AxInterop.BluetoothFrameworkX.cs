@@ -349,16 +349,6 @@ namespace AxBluetoothFrameworkX
     }
 
     /// <summary>
-    /// Handler signatures for the discovery events that carry data. The start and stop events use
-    /// plain EventHandler with an empty EventArgs.
-    /// </summary>
-    public delegate void IBFBluetoothDiscoveryXEvents_OnDeviceFoundEventHandler(object sender, IBFBluetoothDiscoveryXEvents_OnDeviceFoundEvent e);
-
-    public delegate void IBFBluetoothDiscoveryXEvents_OnDeviceLostEventHandler(object sender, IBFBluetoothDiscoveryXEvents_OnDeviceLostEvent e);
-
-    public delegate void IBFBluetoothDiscoveryXEvents_OnCompleteEventHandler(object sender, IBFBluetoothDiscoveryXEvents_OnCompleteEvent e);
-
-    /// <summary>
     /// Clsid: {4209784b-42a7-42b4-ba89-426e5c1ebbb7}
     /// </summary> 
     [ DesignTimeVisible(true) ]
