@@ -16,5 +16,14 @@ namespace BluetoothFrameworkX.Stubs
             typeof(AxHost).GetField("instance", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host, control);
             typeof(AxHost).GetMethod("AttachInterfaces", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, null);
         }
+
+        /// <summary>
+        /// Empties the ActiveX slot again. Mono's AxHost.Dispose hands what it finds there to
+        /// Marshal.ReleaseComObject, which refuses the managed stand-in.
+        /// </summary>
+        public static void Detach(AxHost host)
+        {
+            typeof(AxHost).GetField("instance", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host, null);
+        }
     }
 }
