@@ -1,27 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AxBluetoothFrameworkX;
-using BluetoothFrameworkX;
 using BluetoothFrameworkX.Stubs;
 using Xunit;
 
 namespace BluetoothFrameworkX.Tests
 {
-    public class AxControlTests
+    /// <summary>
+    /// Each Ax control on a form, with the stand-in control in its ActiveX slot and the component's
+    /// events driven through the control's public multicaster.
+    /// </summary>
+    public sealed class AxControlTests : IDisposable
     {
-        [Fact]
-        public void ChargeForwardsToItsActiveX()
+        readonly Form form = new Form();
+        readonly List<KeyValuePair<object, object[]>> raised = new List<KeyValuePair<object, object[]>>();
+
+        public void Dispose()
         {
-            var charge = new AxBFChargeX();
-            var ocx = StandInControl.Create<IBFChargeX>(out var control);
-            AxSite.Attach(charge, ocx);
+            foreach (AxHost host in form.Controls) AxSite.Detach(host);
+            form.Dispose();
+        }
 
-            charge.Level = 3;
-            charge.CtlVisible = true;
-            charge.AboutBox();
+        /// <summary>Records sender and the event-args fields, then writes the changed values.</summary>
+        void Handle(object sender, object e)
+        {
+            FieldInfo[] fields = e.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance);
+            raised.Add(new KeyValuePair<object, object[]>(sender, fields.Select(f => f.GetValue(e)).ToArray()));
+            foreach (FieldInfo field in fields) field.SetValue(e, Samples.Value(field.FieldType, true));
+        }
 
-            Assert.Equal((short)3, charge.Level);
-            Assert.True(ocx.Visible);
-            Assert.Contains(control.Calls, c => c.Key == "AboutBox");
+        public static IEnumerable<object[]> Controls()
+        {
+            return typeof(AxBFChargeX).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(AxHost))).Select(t => new object[] { t });
+        }
+
+        static Exception Thrown(Action action)
+        {
+            try { action(); } catch (TargetInvocationException e) { return e.InnerException; }
+            return null;
+        }
+
+        static IEnumerable<MethodInfo> Methods(Type control)
+        {
+            return control.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(m => !m.IsSpecialName || m.Name.Contains("PrefferedMemory"));
+        }
+
+        static object[] Arguments(MethodBase method, bool changed = false)
+        {
+            return method.GetParameters().Select(p => Samples.Value(p.ParameterType, changed)).ToArray();
+        }
+
+        [Theory]
+        [MemberData(nameof(Controls))]
+        public void ForwardsToItsActiveXAndRaisesItsEvents(Type type)
+        {
+            var host = (AxHost)Activator.CreateInstance(type);
+            form.Controls.Add(host);
+            var control = new StandInControl(type.GetField("ocx", BindingFlags.Instance | BindingFlags.NonPublic).FieldType);
+            AxSite.Attach(host, control.GetTransparentProxy());
+
+            foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                string name = property.Name == "CtlVisible" ? "Visible" : property.Name;
+                if (property.CanWrite)
+                {
+                    object value = Samples.Value(property.PropertyType, true);
+                    property.SetValue(host, value);
+                    Assert.Equal("set_" + name, control.Calls.Last().Key);
+                    Assert.True(Samples.Same(value, property.GetValue(host)), property.Name);
+                }
+                else
+                {
+                    property.GetValue(host);
+                }
+                Assert.Equal("get_" + name, control.Calls.Last().Key);
+            }
+            foreach (MethodInfo method in Methods(type))
+            {
+                object[] args = Arguments(method, true);
+                method.Invoke(host, args);
+                Assert.Equal(method.Name, control.Calls.Last().Key);
+                Assert.True(args.Zip(control.Calls.Last().Value, Samples.Same).All(same => same), method.Name);
+            }
+
+            object multicaster = Activator.CreateInstance(type.Assembly.GetType(type.FullName + "EventMulticaster"), host);
+            foreach (EventInfo e in type.GetEvents(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                e.AddEventHandler(host, Delegate.CreateDelegate(e.EventHandlerType, this, GetType().GetMethod("Handle", BindingFlags.Instance | BindingFlags.NonPublic)));
+                MethodInfo method = multicaster.GetType().GetMethod(e.Name);
+                object[] args = Arguments(method), sent = (object[])args.Clone();
+                raised.Clear();
+                method.Invoke(multicaster, args);
+
+                var call = Assert.Single(raised);
+                Assert.Same(host, call.Key);
+                Assert.True(sent.Zip(call.Value, Samples.Same).All(same => same), e.Name + " arguments");
+                ParameterInfo[] parameters = method.GetParameters();
+                for (int i = 0; i < args.Length; i++)
+                {
+                    object expected = parameters[i].ParameterType.IsByRef ? Samples.Value(parameters[i].ParameterType, true) : sent[i];
+                    Assert.True(Samples.Same(expected, args[i]), e.Name + " " + parameters[i].Name + " after the call");
+                }
+            }
+        }
+
+        [Theory]
+        [MemberData(nameof(Controls))]
+        public void MembersThrowWithoutAnActiveX(Type type)
+        {
+            var host = (AxHost)Activator.CreateInstance(type);
+            var failures = new List<Exception>();
+            foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                failures.Add(Thrown(() => property.GetValue(host)));
+                Assert.Contains("Get:" + property.Name, failures.Last().ToString());
+                if (property.CanWrite)
+                {
+                    failures.Add(Thrown(() => property.SetValue(host, Samples.Value(property.PropertyType))));
+                    Assert.Contains("Set:" + property.Name, failures.Last().ToString());
+                }
+            }
+            foreach (MethodInfo method in Methods(type))
+            {
+                failures.Add(Thrown(() => method.Invoke(host, Arguments(method))));
+                Assert.Contains("Invoke:" + method.Name, failures.Last().ToString());
+            }
+            Assert.All(failures, failure => Assert.IsType<AxHost.InvalidActiveXStateException>(failure));
         }
     }
 }

@@ -1,30 +1,143 @@
 using System;
 using System.Collections.Generic;
-using BluetoothFrameworkX;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using BluetoothFrameworkX.Stubs;
 using Xunit;
 
 namespace BluetoothFrameworkX.Tests
 {
-    public class EventProviderTests
+    /// <summary>
+    /// Events from code: each provider is created from the [ComEventInterface] of its _Event
+    /// interface on the stand-in component, as the runtime does when a handler is added. Every
+    /// provider is disposed at the end: under Mono a provider's finalizer would reach its connection
+    /// point after the runtime had already finalized that COM object.
+    /// </summary>
+    public sealed class EventProviderTests : IDisposable
     {
-        [Fact]
-        public void BluetoothDiscoveryEventsReachTheirHandlers()
+        readonly EventSource source = new EventSource();
+        readonly List<IDisposable> providers = new List<IDisposable>();
+        readonly List<KeyValuePair<string, object[]>> received = new List<KeyValuePair<string, object[]>>();
+
+        void Record(string name, object[] args)
         {
-            var source = new EventSource();
-            var events = ComEvents.Provider<IBFBluetoothDiscoveryXEvents_Event>(source);
-            var seen = new List<object>();
-            events.OnStartSearch += () => seen.Add("start");
-            events.OnDeviceFound += device => seen.Add(device);
-            events.OnComplete += devices => seen.Add(devices);
-            var found = StandInControl.Create<BFBluetoothDeviceX>(out _);
-            var all = StandInControl.Create<BFBluetoothDevicesX>(out _);
+            received.Add(new KeyValuePair<string, object[]>(name, args));
+        }
 
-            source.Raise("OnStartSearch");
-            source.Raise("OnDeviceFound", found);
-            source.Raise("OnComplete", all);
+        /// <summary>
+        /// A handler for the event that records its arguments and writes the changed sample value
+        /// to every ref parameter.
+        /// </summary>
+        Delegate Handler(EventInfo e)
+        {
+            var parameters = e.EventHandlerType.GetMethod("Invoke").GetParameters()
+                .Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+            var body = new List<Expression>
+            {
+                Expression.Call(Expression.Constant(this), GetType().GetMethod("Record", BindingFlags.Instance | BindingFlags.NonPublic),
+                    Expression.Constant(e.Name),
+                    Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))))),
+            };
+            body.AddRange(parameters.Where(p => p.IsByRef).Select(p => Expression.Assign(p, Expression.Constant(Samples.Value(p.Type, true), p.Type))));
+            return Expression.Lambda(e.EventHandlerType, Expression.Block(body), parameters).Compile();
+        }
 
-            Assert.Equal(new object[] { "start", found, all }, seen);
+        static object[] Arguments(EventInfo e)
+        {
+            return e.EventHandlerType.GetMethod("Invoke").GetParameters().Select(p => Samples.Value(p.ParameterType)).ToArray();
+        }
+
+        public void Dispose()
+        {
+            providers.ForEach(provider => provider.Dispose());
+        }
+
+        object Provider(Type events)
+        {
+            object provider = typeof(ComEvents).GetMethod("Provider").MakeGenericMethod(events).Invoke(null, new object[] { source });
+            providers.Add((IDisposable)provider);
+            return provider;
+        }
+
+        static Guid SourceInterface(Type events)
+        {
+            return ((ComEventInterfaceAttribute)Attribute.GetCustomAttribute(events, typeof(ComEventInterfaceAttribute))).SourceInterface.GUID;
+        }
+
+        public static IEnumerable<object[]> ComponentsWithEvents()
+        {
+            return typeof(IBFServerXEvents_Event).Assembly.GetTypes()
+                .Where(t => t.IsInterface && t.Name.EndsWith("Events_Event") && t.GetEvents().Length > 0)
+                .Select(t => new object[] { t });
+        }
+
+        [Theory]
+        [MemberData(nameof(ComponentsWithEvents))]
+        public void EventsReachTheirHandlersAndRefValuesGoBack(Type events)
+        {
+            object provider = Provider(events);
+            foreach (EventInfo e in events.GetEvents()) e.AddEventHandler(provider, Handler(e));
+
+            Assert.Equal(new[] { SourceInterface(events) }, source.Requested);
+            foreach (EventInfo e in events.GetEvents())
+            {
+                object[] args = Arguments(e);
+                object[] sent = (object[])args.Clone();
+                received.Clear();
+                source.Raise(e.Name, args);
+
+                var call = Assert.Single(received);
+                Assert.Equal(e.Name, call.Key);
+                Assert.True(sent.Zip(call.Value, Samples.Same).All(same => same), e.Name + " arguments");
+                var parameters = e.EventHandlerType.GetMethod("Invoke").GetParameters();
+                for (int i = 0; i < args.Length; i++)
+                {
+                    object expected = parameters[i].ParameterType.IsByRef ? Samples.Value(parameters[i].ParameterType, true) : sent[i];
+                    Assert.True(Samples.Same(expected, args[i]), e.Name + " " + parameters[i].Name + " after the call");
+                }
+            }
+        }
+
+        [Theory]
+        [MemberData(nameof(ComponentsWithEvents))]
+        public void HandlersAreAdvisedOncePerAddAndReleasedWithTheLast(Type events)
+        {
+            object provider = Provider(events);
+            EventInfo e = events.GetEvents()[0];
+            Delegate handler = Handler(e), other = Handler(e);
+            e.AddEventHandler(provider, handler);
+            e.AddEventHandler(provider, handler);
+
+            source.Raise(e.Name, Arguments(e));
+            Assert.Equal(2, received.Count);
+
+            e.RemoveEventHandler(provider, other);
+            e.RemoveEventHandler(provider, handler);
+            Assert.Equal(1, source.AdvisedCount);
+            Assert.Equal(0, source.Released);
+
+            e.RemoveEventHandler(provider, handler);
+            Assert.Equal(0, source.AdvisedCount);
+            Assert.Equal(1, source.Released);
+
+            e.AddEventHandler(provider, handler);
+            Assert.Equal(2, source.Requested.Count);
+            Assert.Equal(1, source.AdvisedCount);
+        }
+
+        [Theory]
+        [MemberData(nameof(ComponentsWithEvents))]
+        public void DisposeUnadvisesEverySinkStillAdvised(Type events)
+        {
+            object provider = Provider(events);
+            foreach (EventInfo e in events.GetEvents()) e.AddEventHandler(provider, Handler(e));
+
+            ((IDisposable)provider).Dispose();
+
+            Assert.Equal(0, source.AdvisedCount);
+            Assert.Equal(1, source.Released);
         }
     }
 }

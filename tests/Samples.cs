@@ -1,0 +1,29 @@
+using System;
+using BluetoothFrameworkX.Stubs;
+
+namespace BluetoothFrameworkX.Tests
+{
+    /// <summary>
+    /// Argument values by parameter type: a sample, and a changed value that a handler writes back.
+    /// </summary>
+    static class Samples
+    {
+        public static object Value(Type type, bool changed = false)
+        {
+            if (type.IsByRef) type = type.GetElementType();
+            if (type == typeof(int)) return changed ? 8 : 7;
+            if (type == typeof(short)) return (short)(changed ? 4 : 3);
+            if (type == typeof(bool)) return changed;
+            if (type == typeof(string)) return changed ? "changed" : "sample";
+            if (type.IsEnum) return Enum.GetValues(type).GetValue(changed ? 0 : 1);
+            if (type.IsValueType) return Activator.CreateInstance(type);
+            return new StandInControl(type).GetTransparentProxy();
+        }
+
+        /// <summary>Stand-ins answer every call, Equals included, so they compare by reference.</summary>
+        public static bool Same(object a, object b)
+        {
+            return a == null || a is ValueType || a is string ? Equals(a, b) : ReferenceEquals(a, b);
+        }
+    }
+}
