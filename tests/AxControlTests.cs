@@ -83,7 +83,7 @@ namespace BluetoothFrameworkX.Tests
                 object[] args = Arguments(method, true);
                 method.Invoke(host, args);
                 Assert.Equal(method.Name, control.Calls.Last().Key);
-                Assert.True(args.Zip(control.Calls.Last().Value, Samples.Same).All(same => same), method.Name);
+                Samples.AssertSame(args, control.Calls.Last().Value, method.Name);
             }
 
             object multicaster = Activator.CreateInstance(type.Assembly.GetType(type.FullName + "EventMulticaster"), host);
@@ -97,13 +97,8 @@ namespace BluetoothFrameworkX.Tests
 
                 var call = Assert.Single(raised);
                 Assert.Same(host, call.Key);
-                Assert.True(sent.Zip(call.Value, Samples.Same).All(same => same), e.Name + " arguments");
-                ParameterInfo[] parameters = method.GetParameters();
-                for (int i = 0; i < args.Length; i++)
-                {
-                    object expected = parameters[i].ParameterType.IsByRef ? Samples.Value(parameters[i].ParameterType, true) : sent[i];
-                    Assert.True(Samples.Same(expected, args[i]), e.Name + " " + parameters[i].Name + " after the call");
-                }
+                Samples.AssertSame(sent, call.Value, e.Name + " arguments");
+                Samples.AssertWrittenBack(method.GetParameters(), sent, args, e.Name);
             }
         }
 

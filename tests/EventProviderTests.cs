@@ -90,13 +90,8 @@ namespace BluetoothFrameworkX.Tests
 
                 var call = Assert.Single(received);
                 Assert.Equal(e.Name, call.Key);
-                Assert.True(sent.Zip(call.Value, Samples.Same).All(same => same), e.Name + " arguments");
-                var parameters = e.EventHandlerType.GetMethod("Invoke").GetParameters();
-                for (int i = 0; i < args.Length; i++)
-                {
-                    object expected = parameters[i].ParameterType.IsByRef ? Samples.Value(parameters[i].ParameterType, true) : sent[i];
-                    Assert.True(Samples.Same(expected, args[i]), e.Name + " " + parameters[i].Name + " after the call");
-                }
+                Samples.AssertSame(sent, call.Value, e.Name + " arguments");
+                Samples.AssertWrittenBack(e.EventHandlerType.GetMethod("Invoke").GetParameters(), sent, args, e.Name);
             }
         }
 

@@ -1,5 +1,8 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using BluetoothFrameworkX.Stubs;
+using Xunit;
 
 namespace BluetoothFrameworkX.Tests
 {
@@ -24,6 +27,20 @@ namespace BluetoothFrameworkX.Tests
         public static bool Same(object a, object b)
         {
             return a == null || a is ValueType || a is string ? Equals(a, b) : ReferenceEquals(a, b);
+        }
+
+        public static void AssertSame(object[] expected, object[] actual, string what)
+        {
+            Assert.True(expected.Length == actual.Length && expected.Zip(actual, Same).All(same => same), what);
+        }
+
+        /// <summary>
+        /// After an event call, ref arguments hold the changed value the handler wrote, the others
+        /// what was sent.
+        /// </summary>
+        public static void AssertWrittenBack(ParameterInfo[] parameters, object[] sent, object[] args, string what)
+        {
+            AssertSame(parameters.Select((p, i) => p.ParameterType.IsByRef ? Value(p.ParameterType, true) : sent[i]).ToArray(), args, what + " after the call");
         }
     }
 }
