@@ -29,7 +29,7 @@ namespace BluetoothFrameworkX.Tests
         {
             FieldInfo[] fields = e.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance);
             raised.Add(new KeyValuePair<object, object[]>(sender, fields.Select(f => f.GetValue(e)).ToArray()));
-            foreach (FieldInfo field in fields) field.SetValue(e, Samples.Value(field.FieldType, true));
+            for (int i = 0; i < fields.Length; i++) fields[i].SetValue(e, Samples.Value(fields[i].FieldType, true, i));
         }
 
         public static IEnumerable<object[]> Controls()
@@ -50,7 +50,7 @@ namespace BluetoothFrameworkX.Tests
 
         static object[] Arguments(MethodBase method, bool changed = false)
         {
-            return method.GetParameters().Select(p => Samples.Value(p.ParameterType, changed)).ToArray();
+            return method.GetParameters().Select((p, i) => Samples.Value(p.ParameterType, changed, i)).ToArray();
         }
 
         [Theory]
@@ -89,11 +89,14 @@ namespace BluetoothFrameworkX.Tests
             object multicaster = Activator.CreateInstance(type.Assembly.GetType(type.FullName + "EventMulticaster"), host);
             foreach (EventInfo e in type.GetEvents(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
             {
-                e.AddEventHandler(host, Delegate.CreateDelegate(e.EventHandlerType, this, GetType().GetMethod("Handle", BindingFlags.Instance | BindingFlags.NonPublic)));
+                // Only this event has a handler while its multicaster method runs.
+                Delegate handler = Delegate.CreateDelegate(e.EventHandlerType, this, GetType().GetMethod("Handle", BindingFlags.Instance | BindingFlags.NonPublic));
                 MethodInfo method = multicaster.GetType().GetMethod(e.Name);
                 object[] args = Arguments(method), sent = (object[])args.Clone();
                 raised.Clear();
+                e.AddEventHandler(host, handler);
                 method.Invoke(multicaster, args);
+                e.RemoveEventHandler(host, handler);
 
                 var call = Assert.Single(raised);
                 Assert.Same(host, call.Key);

@@ -40,13 +40,13 @@ namespace BluetoothFrameworkX.Tests
                     Expression.Constant(e.Name),
                     Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))))),
             };
-            body.AddRange(parameters.Where(p => p.IsByRef).Select(p => Expression.Assign(p, Expression.Constant(Samples.Value(p.Type, true), p.Type))));
+            body.AddRange(parameters.Select((p, i) => p.IsByRef ? Expression.Assign(p, Expression.Constant(Samples.Value(p.Type, true, i), p.Type)) : null).Where(x => x != null));
             return Expression.Lambda(e.EventHandlerType, Expression.Block(body), parameters).Compile();
         }
 
         static object[] Arguments(EventInfo e)
         {
-            return e.EventHandlerType.GetMethod("Invoke").GetParameters().Select(p => Samples.Value(p.ParameterType)).ToArray();
+            return e.EventHandlerType.GetMethod("Invoke").GetParameters().Select((p, i) => Samples.Value(p.ParameterType, false, i)).ToArray();
         }
 
         public void Dispose()

@@ -7,18 +7,24 @@ using Xunit;
 namespace BluetoothFrameworkX.Tests
 {
     /// <summary>
-    /// Argument values by parameter type: a sample, and a changed value that a handler writes back.
+    /// Argument values by parameter type and position: a sample, and a changed value that a handler
+    /// writes back.
     /// </summary>
     static class Samples
     {
-        public static object Value(Type type, bool changed = false)
+        public static object Value(Type type, bool changed = false, int position = 0)
         {
             if (type.IsByRef) type = type.GetElementType();
-            if (type == typeof(int)) return changed ? 8 : 7;
-            if (type == typeof(short)) return (short)(changed ? 4 : 3);
+            int number = (changed ? 8 : 7) + 10 * position;
+            if (type == typeof(int)) return number;
+            if (type == typeof(short)) return (short)number;
             if (type == typeof(bool)) return changed;
-            if (type == typeof(string)) return changed ? "changed" : "sample";
-            if (type.IsEnum) return Enum.GetValues(type).GetValue(changed ? 0 : 1);
+            if (type == typeof(string)) return (changed ? "changed" : "sample") + position;
+            if (type.IsEnum)
+            {
+                Array values = Enum.GetValues(type);
+                return values.GetValue(((changed ? 0 : 1) + position) % values.Length);
+            }
             if (type.IsValueType) return Activator.CreateInstance(type);
             return new StandInControl(type).GetTransparentProxy();
         }
@@ -40,7 +46,7 @@ namespace BluetoothFrameworkX.Tests
         /// </summary>
         public static void AssertWrittenBack(ParameterInfo[] parameters, object[] sent, object[] args, string what)
         {
-            AssertSame(parameters.Select((p, i) => p.ParameterType.IsByRef ? Value(p.ParameterType, true) : sent[i]).ToArray(), args, what + " after the call");
+            AssertSame(parameters.Select((p, i) => p.ParameterType.IsByRef ? Value(p.ParameterType, true, i) : sent[i]).ToArray(), args, what + " after the call");
         }
     }
 }
