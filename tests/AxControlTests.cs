@@ -45,7 +45,7 @@ namespace BluetoothFrameworkX.Tests
 
         static IEnumerable<MethodInfo> Methods(Type control)
         {
-            return control.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(m => !m.IsSpecialName || m.Name.Contains("PrefferedMemory"));
+            return control.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(m => !m.IsSpecialName);
         }
 
         static object[] Arguments(MethodBase method, bool changed = false)
