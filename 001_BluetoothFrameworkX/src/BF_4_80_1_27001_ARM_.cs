@@ -211,21 +211,21 @@ namespace BluetoothFrameworkX
             private IConnectionPointContainer m_ConnectionPointContainer;
             private ArrayList m_aEventSinkHelpers;
             private IConnectionPoint m_ConnectionPoint;
-        /// <summary>
-        /// Unadvises every sink still in the list and releases the connection point, leaving both
-        /// fields null, so the next add looks the connection point up again.
-        /// </summary>
-        private void Finalize()
-        {
-            lock (this)
+            /// <summary>
+            /// Unadvises every sink still in the list and releases the connection point, leaving both
+            /// fields null, so the next add looks the connection point up again.
+            /// </summary>
+            private void Finalize()
             {
-                if (m_ConnectionPoint == null) return;
-                foreach (IBFFileTransferClientXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) return;
+                    foreach (IBFFileTransferClientXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
             }
-        }
         } // IBFFileTransferClientXEvents_EventProvider
     
         /// <summary>
@@ -280,21 +280,21 @@ namespace BluetoothFrameworkX
             private IConnectionPointContainer m_ConnectionPointContainer;
             private ArrayList m_aEventSinkHelpers;
             private IConnectionPoint m_ConnectionPoint;
-        /// <summary>
-        /// Unadvises every sink still in the list and releases the connection point, leaving both
-        /// fields null, so the next add looks the connection point up again.
-        /// </summary>
-        private void Finalize()
-        {
-            lock (this)
+            /// <summary>
+            /// Unadvises every sink still in the list and releases the connection point, leaving both
+            /// fields null, so the next add looks the connection point up again.
+            /// </summary>
+            private void Finalize()
             {
-                if (m_ConnectionPoint == null) return;
-                foreach (IBFBluetoothCOMPortCreatorXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
+                lock (this)
+                {
+                    if (m_ConnectionPoint == null) return;
+                    foreach (IBFBluetoothCOMPortCreatorXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
             }
-        }
         } // IBFBluetoothCOMPortCreatorXEvents_EventProvider
     
         /// <summary>

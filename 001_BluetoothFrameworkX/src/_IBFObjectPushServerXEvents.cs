@@ -380,25 +380,25 @@ namespace BluetoothFrameworkX
           return;
       }
 
-    event IBFObjectPushServerXEvents_OnObjectStreamEventHandler IBFObjectPushServerXEvents_Event.OnObjectStream { add { add_OnObjectStream(value); } remove { remove_OnObjectStream(value); } }
-    event IBFObjectPushServerXEvents_OnProgressEventHandler IBFObjectPushServerXEvents_Event.OnProgress { add { add_OnProgress(value); } remove { remove_OnProgress(value); } }
-    event IBFObjectPushServerXEvents_OnConnectEventHandler IBFObjectPushServerXEvents_Event.OnConnect { add { add_OnConnect(value); } remove { remove_OnConnect(value); } }
-    event IBFObjectPushServerXEvents_OnDisconnectEventHandler IBFObjectPushServerXEvents_Event.OnDisconnect { add { add_OnDisconnect(value); } remove { remove_OnDisconnect(value); } }
-    event IBFObjectPushServerXEvents_OnObjectEventHandler IBFObjectPushServerXEvents_Event.OnObject { add { add_OnObject(value); } remove { remove_OnObject(value); } }
-    /// <summary>
-    /// Unadvises every sink still in the list and releases the connection point, leaving both
-    /// fields null, so the next add looks the connection point up again.
-    /// </summary>
-    ~IBFObjectPushServerXEvents_EventProvider()
-    {
-        lock (this)
-        {
-            if (m_ConnectionPoint == null) return;
-            foreach (IBFObjectPushServerXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-            m_ConnectionPoint = null;
-            m_aEventSinkHelpers = null;
-        }
-    }
+      event IBFObjectPushServerXEvents_OnObjectStreamEventHandler IBFObjectPushServerXEvents_Event.OnObjectStream { add { add_OnObjectStream(value); } remove { remove_OnObjectStream(value); } }
+      event IBFObjectPushServerXEvents_OnProgressEventHandler IBFObjectPushServerXEvents_Event.OnProgress { add { add_OnProgress(value); } remove { remove_OnProgress(value); } }
+      event IBFObjectPushServerXEvents_OnConnectEventHandler IBFObjectPushServerXEvents_Event.OnConnect { add { add_OnConnect(value); } remove { remove_OnConnect(value); } }
+      event IBFObjectPushServerXEvents_OnDisconnectEventHandler IBFObjectPushServerXEvents_Event.OnDisconnect { add { add_OnDisconnect(value); } remove { remove_OnDisconnect(value); } }
+      event IBFObjectPushServerXEvents_OnObjectEventHandler IBFObjectPushServerXEvents_Event.OnObject { add { add_OnObject(value); } remove { remove_OnObject(value); } }
+      /// <summary>
+      /// Unadvises every sink still in the list and releases the connection point, leaving both
+      /// fields null, so the next add looks the connection point up again.
+      /// </summary>
+      ~IBFObjectPushServerXEvents_EventProvider()
+      {
+          lock (this)
+          {
+              if (m_ConnectionPoint == null) return;
+              foreach (IBFObjectPushServerXEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
+          }
+      }
   }
 }

@@ -13,10 +13,6 @@ namespace AxBluetoothFrameworkX
     [ DefaultEvent("OnPINRequest") ]
     public class AxBFAuthenticatorX : System.Windows.Forms.AxHost
     {
-        /// <summary>
-        /// A handler answers a PIN request by setting e.pIN; the multicaster copies it back to the
-        /// control.
-        /// </summary>
         private BluetoothFrameworkX.IBFAuthenticatorX ocx;
         private AxBFAuthenticatorXEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
@@ -133,6 +129,10 @@ namespace AxBluetoothFrameworkX
             this.parent = parent;
         }
   
+        /// <summary>
+        /// A handler answers a PIN request by setting e.pIN; the multicaster copies it back to the
+        /// control.
+        /// </summary>
         public virtual void OnPINRequest(string aAddress, ref string pIN) 
         {
             IBFAuthenticatorXEvents_OnPINRequestEvent e = new IBFAuthenticatorXEvents_OnPINRequestEvent(aAddress, pIN);

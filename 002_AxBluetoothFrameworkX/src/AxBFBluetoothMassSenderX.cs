@@ -13,10 +13,6 @@ namespace AxBluetoothFrameworkX
     [ DefaultEvent("OnDiscoveryComplete") ]
     public class AxBFBluetoothMassSenderX : System.Windows.Forms.AxHost
     {
-        /// <summary>
-        /// The multicaster copies Accept, FileName and More back to the control after the handlers
-        /// have run, so a handler answers the control by setting them on the event object.
-        /// </summary>
         private BluetoothFrameworkX.IBFBluetoothMassSenderX ocx;
         private AxBFBluetoothMassSenderXEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
@@ -492,6 +488,10 @@ namespace AxBluetoothFrameworkX
         }
     }
 
+    /// <summary>
+    /// The multicaster copies Accept, FileName and More back to the control after the handlers
+    /// have run, so a handler answers the control by setting them on the event object.
+    /// </summary>
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AxBFBluetoothMassSenderXEventMulticaster : BluetoothFrameworkX.IBFBluetoothMassSenderXEvents 
     {

@@ -7,16 +7,14 @@ namespace AxBluetoothFrameworkX
 
     /// <summary>
     /// Clsid: {200327c9-34b1-4afe-bf6c-93cbc48880d9}
+    /// Same shape as AxBFBluetoothDiscoveryX, for IrDA devices: each of the seven events keeps
+    /// its own delegate field and is raised only through the RaiseOn methods.
     /// </summary> 
     [ DesignTimeVisible(true) ]
     [ System.Windows.Forms.AxHost.ClsidAttribute("{200327c9-34b1-4afe-bf6c-93cbc48880d9}") ]
     [ DefaultEvent("OnComplete") ]
     public class AxBFIrDADiscoveryX : System.Windows.Forms.AxHost
     {
-        /// <summary>
-        /// Same shape as AxBFBluetoothDiscoveryX, for IrDA devices: each of the seven events keeps
-        /// its own delegate field and is raised only through the RaiseOn methods.
-        /// </summary>
         private BluetoothFrameworkX.IBFIrDADiscoveryX ocx;
         private AxBFIrDADiscoveryXEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
