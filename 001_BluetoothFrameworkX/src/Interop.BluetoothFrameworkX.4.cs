@@ -799,15 +799,15 @@ namespace BluetoothFrameworkX
         
         ptPager = 7,
         
-        ptBBS = 7,
+        ptBBS = 8,
         
-        ptModem = 8,
+        ptModem = 9,
         
-        ptCar = 9,
+        ptCar = 10,
         
-        ptISDN = 10,
+        ptISDN = 11,
         
-        ptVideo = 11,
+        ptVideo = 12,
     }
     
     /// <summary>
