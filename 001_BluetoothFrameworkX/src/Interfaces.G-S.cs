@@ -23,13 +23,13 @@ namespace BluetoothFrameworkX {
     
     
     /// <summary>
-    /// Outgoing events for the modem client. InterfaceType 2 makes this a dispatch-only interface,
-    /// so the component calls each handler through IDispatch::Invoke by DispId. Every DispId must
+    /// Outgoing events for the modem client. InterfaceIsIDispatch makes this a dispatch-only
+    /// interface, so the component calls each handler through IDispatch::Invoke by DispId. Every DispId must
     /// match the type library, but the order of declaration does not matter here.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("A322B075-9814-480E-A9D8-4F67A1484462")]
     public interface IBFGSMModemClientXEvents {
         
@@ -115,13 +115,12 @@ namespace BluetoothFrameworkX {
 
     
     /// <summary>
-    /// TypeLibType 4160 is FDual plus FDispatchable (64 + 4096). With no InterfaceType attribute
-    /// the interface is dual, so early-bound calls go by vtable slot in declaration order, not by
-    /// DispId. The DispIds here are not sequential (1, 2, -552, 29, 30), so reordering or inserting
-    /// members would shift every later slot.
+    /// With no InterfaceType attribute the interface is dual, so early-bound calls go by vtable slot
+    /// in declaration order, not by DispId. The DispIds here are not sequential (1, 2, -552, 29,
+    /// 30), so reordering or inserting members would shift every later slot.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable | InteropServices.TypeLibTypeFlags.FDual)]
     [Guid("EB309B50-4E87-427E-90C7-E7A903023840")]
     public interface IBFIrDADiscoveryX {
         
@@ -190,8 +189,8 @@ namespace BluetoothFrameworkX {
     /// each must stay as the type library defines it.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("67C187B8-63BC-47A9-940D-545AF2293171")]
     public interface IBFIrDADiscoveryXEvents {
         
@@ -230,7 +229,7 @@ namespace BluetoothFrameworkX {
     /// declaration order (DispIds 1, 3, 4, 5, -552, 13, 15).
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable | InteropServices.TypeLibTypeFlags.FDual)]
     [Guid("0ED9A9E4-7208-4684-B9AF-B032D0BB449E")]
     public interface IBFObjectPushClientX {
         
@@ -298,8 +297,8 @@ namespace BluetoothFrameworkX {
 
     
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("70F3FD24-DA55-4FB6-B375-39DC1A384A40")]
     public interface IBFObjectPushClientXEvents {
         
@@ -338,7 +337,7 @@ namespace BluetoothFrameworkX {
 
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable | InteropServices.TypeLibTypeFlags.FDual)]
     [Guid("CCD54050-2A84-4E95-A48B-86380C3F5907")]
     public interface IBFObjectPushServerX {
         
@@ -387,8 +386,8 @@ namespace BluetoothFrameworkX {
 
     
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("1D552519-08EB-4118-BAA7-5E1097D0CB3E")]
     public interface IBFObjectPushServerXEvents {
         
@@ -444,7 +443,7 @@ namespace BluetoothFrameworkX {
     /// ids must not be renumbered to close the gap.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable | InteropServices.TypeLibTypeFlags.FDual)]
     [Guid("7A6566B6-A26F-48B5-95DF-2E79F11235F7")]
     public interface IBFPhoneBookClientX {
         
@@ -508,8 +507,8 @@ namespace BluetoothFrameworkX {
 
     
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("C084C1BC-349E-4E23-996D-1E8EDA228B51")]
     public interface IBFPhoneBookClientXEvents {
         
@@ -547,7 +546,7 @@ namespace BluetoothFrameworkX {
     /// Dual interface with only file load and save. Both take a file name passed as a BSTR.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable | InteropServices.TypeLibTypeFlags.FDual)]
     [Guid("3D9BBCDF-4440-48C1-88F5-723A81B4FF59")]
     public interface IBFSMSesX {
         
@@ -560,7 +559,7 @@ namespace BluetoothFrameworkX {
 
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable | InteropServices.TypeLibTypeFlags.FDual)]
     [Guid("635FF291-B59A-463D-9E3C-C5D1886E140C")]
     public interface IBFSerialEventsClientX {
         
@@ -634,8 +633,8 @@ namespace BluetoothFrameworkX {
     /// fetched through a separate call.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4096)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("866177CC-3388-4CC0-81EC-AF087C5FD1AF")]
     public interface IBFSerialEventsClientXEvents {
         

@@ -5,13 +5,12 @@ namespace BluetoothFrameworkX
     /// COM-imported coclass. The runtime creates the object from the CLSID in the Guid attribute,
     /// and every extern member is forwarded to it, so none of these members has a managed body. The
     /// ComSourceInterfaces string is a null-separated list of event interface names and must end in
-    /// a double null. TypeLibType 34 is FCanCreate plus FControl from TypeLibTypeFlags.
-    /// ClassInterfaceType.None means no class interface is generated, so calls go through the
-    /// implemented interfaces.
+    /// a double null. ClassInterfaceType.None means no class interface is generated, so calls go
+    /// through the implemented interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfaces("BluetoothFrameworkX.IBFGSMModemClientXEvents\x0\x0")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.Guid("6EE7E331-E4A6-44C3-8A20-CBBC1947ADDC")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class BFGSMModemClientXClass : IBFGSMModemClientX, BFGSMModemClientX, IBFGSMModemClientXEvents_Event
@@ -86,13 +85,13 @@ namespace BluetoothFrameworkX
         
         /// <summary>
         /// SpecialName marks this as a property accessor that takes the memory type as its
-        /// argument. TypeLibFunc 1024 is FNonBrowsable, which hides it from property browsers. The
+        /// argument. FNonBrowsable hides it from property browsers. The
         /// result is a BFSMSMemoriesX struct returned by value.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.InteropServices.DispId(46)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1024)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern BFSMSMemoriesX get_SupportedMemories([System.Runtime.InteropServices.InAttribute()] BFSMSMemoryTypeX MemoryType);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -242,13 +241,13 @@ namespace BluetoothFrameworkX
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.InteropServices.DispId(45)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1024)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern BFSMSMemoryX get_PrefferedMemory([System.Runtime.InteropServices.InAttribute()] BFSMSMemoryTypeX MemoryType);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         [System.Runtime.InteropServices.DispId(45)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(1024)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         public virtual extern void set_PrefferedMemory([System.Runtime.InteropServices.InAttribute()] BFSMSMemoryTypeX MemoryType, [System.Runtime.InteropServices.InAttribute()] BFSMSMemoryX value);
         
         public virtual extern event IBFGSMModemClientXEvents_OnNewEventHandler OnNew;
@@ -285,7 +284,7 @@ namespace BluetoothFrameworkX
     
    
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.Guid("200327C9-34B1-4AFE-BF6C-93CBC48880D9")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BluetoothFrameworkX.IBFIrDADiscoveryXEvents\x0\x0")]
@@ -502,7 +501,7 @@ namespace BluetoothFrameworkX
     /// its value.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BluetoothFrameworkX.IBFObjectPushClientXEvents\x0\x0")]
     [System.Runtime.InteropServices.Guid("4EF7F4DB-1BA7-4EC5-823E-7E7837FF0F71")]
@@ -581,7 +580,7 @@ namespace BluetoothFrameworkX
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("1089A6E9-A9F3-48C2-81D2-D4C4B2CE12AF")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BluetoothFrameworkX.IBFObjectPushServerXEvents\x0\x0")]
     public class BFObjectPushServerXClass : IBFObjectPushServerX, BFObjectPushServerX, IBFObjectPushServerXEvents_Event
@@ -704,7 +703,7 @@ namespace BluetoothFrameworkX
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("EA10AB62-968E-4959-ABB1-DB5B6300774A")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BluetoothFrameworkX.IBFPhoneBookClientXEvents\x0\x0")]
     public class BFPhoneBookClientXClass : IBFPhoneBookClientX, BFPhoneBookClientX, IBFPhoneBookClientXEvents_Event
@@ -972,13 +971,13 @@ namespace BluetoothFrameworkX
     }
     
     /// <summary>
-    /// TypeLibType 2 is FCanCreate alone, without FControl. There is no ComSourceInterfaces
+    /// FCanCreate alone, without FControl. There is no ComSourceInterfaces
     /// attribute, so this class exposes no events to subscribe to. LoadFromFile and SaveToFile take
     /// the path as a BSTR.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("F643091B-C0EC-4284-8725-1B2F607639FD")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class BFSMSesXClass : IBFSMSesX, BFSMSesX
     {
@@ -998,7 +997,7 @@ namespace BluetoothFrameworkX
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfaces("BluetoothFrameworkX.IBFSerialEventsClientXEvents\x0\x0")]
     [System.Runtime.InteropServices.Guid("DFAB218D-05CC-463F-B33A-BBA5F6802275")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class BFSerialEventsClientXClass : IBFSerialEventsClientX, BFSerialEventsClientX, IBFSerialEventsClientXEvents_Event
     {
@@ -1075,7 +1074,7 @@ namespace BluetoothFrameworkX
     /// 4, 5, 6, -552) as the serial events client.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.Guid("372395F3-7C23-4F68-B1BC-E50C085C89E3")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BluetoothFrameworkX.IBFSerialPortClientXEvents\x0\x0")]
