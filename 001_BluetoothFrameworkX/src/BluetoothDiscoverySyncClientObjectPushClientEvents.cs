@@ -55,7 +55,7 @@ namespace BluetoothFrameworkX
                         95,
                         66});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // A new list is made on each Init, so a provider subscribed again after its last
             // removal starts empty.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -679,7 +679,7 @@ namespace BluetoothFrameworkX
                         248,
                         152});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -1013,7 +1013,7 @@ namespace BluetoothFrameworkX
                         74,
                         64});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -68,7 +68,7 @@ namespace BluetoothFrameworkX {
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             
-            System.Guid tmp_id = new System.Guid(new byte[] {((byte)(108)),((byte)(117)),((byte)(132)),((byte)(235)),((byte)(175)),((byte)(110)),((byte)(209)),((byte)(77)),((byte)(172)),((byte)(226)),((byte)(42)),((byte)(244)),((byte)(58)),((byte)(163)),((byte)(34)),((byte)(22))});
+            System.Guid tmp_id = new System.Guid(new byte[] {108,117,132,235,175,110,209,77,172,226,42,244,58,163,34,22});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_id, out tempConnectionPoint);
             // This is assigned only after the lookup returns. If FindConnectionPoint throws, the
             // field stays null and the next add retries Init.
@@ -277,7 +277,7 @@ namespace BluetoothFrameworkX {
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             
-            System.Guid tmp_id = new System.Guid(new byte[] {((byte)(211)),((byte)(64)),((byte)(94)),((byte)(11)),((byte)(244)),((byte)(64)),((byte)(177)),((byte)(67)),((byte)(182)),((byte)(172)),((byte)(160)),((byte)(108)),((byte)(61)),((byte)(136)),((byte)(238)),((byte)(101))});
+            System.Guid tmp_id = new System.Guid(new byte[] {211,64,94,11,244,64,177,67,182,172,160,108,61,136,238,101});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_id, out tempConnectionPoint);
             m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -401,7 +401,7 @@ namespace BluetoothFrameworkX {
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             
-            System.Guid tmp_id = new System.Guid(new byte[] {((byte)(201)),((byte)(147)),((byte)(191)),((byte)(68)),((byte)(98)),((byte)(97)),((byte)(228)),((byte)(75)),((byte)(138)),((byte)(59)),((byte)(31)),((byte)(148)),((byte)(65)),((byte)(53)),((byte)(184)),((byte)(183))});
+            System.Guid tmp_id = new System.Guid(new byte[] {201,147,191,68,98,97,228,75,138,59,31,148,65,53,184,183});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_id, out tempConnectionPoint);
             m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

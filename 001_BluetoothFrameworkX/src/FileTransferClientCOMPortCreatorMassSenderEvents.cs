@@ -194,7 +194,7 @@ namespace BluetoothFrameworkX
                 // A failing HRESULT surfaces as an exception. m_ConnectionPoint then stays null
                 // and the list is not created.
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pPoint);
-                m_ConnectionPoint = (IConnectionPoint)pPoint;
+                m_ConnectionPoint = pPoint;
                 // A fresh list is made every time, so sinks from an earlier connection point are
                 // never carried over.
                 m_aEventSinkHelpers = new ArrayList();
@@ -265,7 +265,7 @@ namespace BluetoothFrameworkX
                 Guid tmp = new Guid(0x835AC956, 0x43A5, 0x440F, 0xBF, 0xB7, 0x79, 0xEF, 0x5A, 0xA6, 0x83, 0xEF);
                 IConnectionPoint pPoint = null;
                 m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pPoint);
-                m_ConnectionPoint = (IConnectionPoint)pPoint;
+                m_ConnectionPoint = pPoint;
                 // A fresh list is made every time, so sinks from an earlier connection point are
                 // never carried over.
                 m_aEventSinkHelpers = new ArrayList();

@@ -25,22 +25,14 @@ namespace BluetoothFrameworkX
             // point. Each run starts a new, empty helper list.
             IConnectionPoint pConnectionPoint = null;
             // This identifies the outgoing event interface whose connection point is needed.
-            Guid IID_Event = new Guid(
-
-unchecked((int)0x08FA0664),
-
-unchecked((short)0x6000),
-
-unchecked((short)0x4E17),
-
-new byte[]{unchecked((byte)0xBC),unchecked((byte)0x1D),unchecked((byte)0xFB),unchecked((byte)0x4A),unchecked((byte)0x3F),unchecked((byte)0x19),unchecked((byte)0x7C),unchecked((byte)0x33)});
+            Guid IID_Event = new Guid(0x08FA0664, 0x6000, 0x4E17, new byte[] { 0xBC, 0x1D, 0xFB, 0x4A, 0x3F, 0x19, 0x7C, 0x33 });
             
             
             /// find connection point for user defined outgoing interface        
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_Event, out pConnectionPoint);
             // FindConnectionPoint throws a COMException if the container lacks this interface. In
             // that case the point stays null and no list is created.
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             /// initialize ArrayList to hold helper objects' pointers and cookies
             m_aEventSinkHelpers = new ArrayList();
         }

@@ -21,7 +21,7 @@ namespace BluetoothFrameworkX
       // stays null, and the finally block releases the lock, so the next add tries Init again.
       Guid _param = new System.Guid(new byte[] { 0x75, 0xB0, 0x22, 0xA3, 0x14, 0x98, 0x0E, 0x48, 0xA9, 0xD8, 0x4F, 0x67, 0xA1, 0x48, 0x44, 0x62 });
       m_ConnectionPointContainer.FindConnectionPoint(ref _param, out tmp);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+      m_ConnectionPoint = tmp;
       // The list is recreated only together with the connection point, so a list never outlives
       // the connection point its cookies belong to.
       m_aEventSinkHelpers = new System.Collections.ArrayList();

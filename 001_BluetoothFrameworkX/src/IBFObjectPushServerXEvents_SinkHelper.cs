@@ -79,7 +79,7 @@ namespace BluetoothFrameworkX
           // m_ConnectionPoint stays null and the next add retries.
           Guid _param = new System.Guid(new byte[] { 0x19, 0x25, 0x55, 0x1D, 0xEB, 0x08, 0x18, 0x41, 0xBA, 0xA7, 0x5E, 0x10, 0x97, 0xD0, 0xCB, 0x3E });
         m_ConnectionPointContainer.FindConnectionPoint(ref _param, out tmp);
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+        m_ConnectionPoint = tmp;
         m_aEventSinkHelpers = new System.Collections.ArrayList();
           return;
       }

@@ -564,8 +564,7 @@ namespace AxBluetoothFrameworkX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            BluetoothFrameworkX.BFBluetoothDeviceX ret = ocx.SelectDevice(fast);
-            return (BluetoothFrameworkX.BFBluetoothDeviceX)ret;
+            return ocx.SelectDevice(fast);
         }
 
         /// <summary>
@@ -578,8 +577,7 @@ namespace AxBluetoothFrameworkX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Discovery", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            BluetoothFrameworkX.BFBluetoothDevicesX ret = ocx.Discovery(radio, fast, needServices, blocking);
-            return (BluetoothFrameworkX.BFBluetoothDevicesX)ret;
+            return ocx.Discovery(radio, fast, needServices, blocking);
         }
 
         public virtual BluetoothFrameworkX.BFCOMPortsX EnumCOMPorts() 
@@ -588,8 +586,7 @@ namespace AxBluetoothFrameworkX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnumCOMPorts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            BluetoothFrameworkX.BFCOMPortsX ret = ocx.EnumCOMPorts();
-            return (BluetoothFrameworkX.BFCOMPortsX)ret;
+            return ocx.EnumCOMPorts();
         }
 
         public virtual BluetoothFrameworkX.BFBluetoothRadiosX EnumRadios() 
@@ -598,8 +595,7 @@ namespace AxBluetoothFrameworkX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnumRadios", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            BluetoothFrameworkX.BFBluetoothRadiosX ret = ocx.EnumRadios();
-            return (BluetoothFrameworkX.BFBluetoothRadiosX)ret;
+            return ocx.EnumRadios();
         }
 
         /// <summary>
@@ -612,8 +608,7 @@ namespace AxBluetoothFrameworkX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.CheckDevice(address);
-            return ret;
+            return ocx.CheckDevice(address);
         }
 
         /// <summary>
@@ -942,8 +937,7 @@ namespace AxBluetoothFrameworkX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnumServices", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            BluetoothFrameworkX.BFBluetoothServicesX ret = ocx.EnumServices(address, fast, radio);
-            return (BluetoothFrameworkX.BFBluetoothServicesX)ret;
+            return ocx.EnumServices(address, fast, radio);
         }
 
         /// <summary>
@@ -956,8 +950,7 @@ namespace AxBluetoothFrameworkX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CompareGUIDs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.CompareGUIDs(gUID1, gUID2);
-            return ret;
+            return ocx.CompareGUIDs(gUID1, gUID2);
         }
 
         public virtual string BoolToStr(bool boolVal) 
@@ -966,8 +959,7 @@ namespace AxBluetoothFrameworkX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BoolToStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.BoolToStr(boolVal);
-            return ret;
+            return ocx.BoolToStr(boolVal);
         }
 
         /// <summary>

@@ -423,8 +423,7 @@ namespace AxBluetoothFrameworkX{
 		{
 			if (ocx == null)
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Dir",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			BluetoothFrameworkX.BFFilesX ret = ocx.Dir();
-			return ret;
+			return ocx.Dir();
 		}
 
 		/// <summary>

@@ -635,8 +635,7 @@ namespace AxBluetoothFrameworkX
 				throw new AxHost.InvalidActiveXStateException("SaveSMS", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The Int32 result from the component is returned unchanged, with no checks made here.
-			System.Int32 ret = ocx.SaveSMS(aServiceCenter, aPhone, aText, aFlash, aNeedReport);
-			return ret;
+			return ocx.SaveSMS(aServiceCenter, aPhone, aText, aFlash, aNeedReport);
 		}
 		public virtual System.Int16 SendSMS(System.String aServiceCenter, System.String aPhone, System.String aText, System.Boolean aFlash, System.Boolean aNeedReport)
 		{
@@ -645,8 +644,7 @@ namespace AxBluetoothFrameworkX
 				throw new AxHost.InvalidActiveXStateException("SendSMS", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The Int16 result is returned unchanged. Its meaning is defined by the component.
-			System.Int16 ret = ocx.SendSMS(aServiceCenter, aPhone, aText, aFlash, aNeedReport);
-			return ret;
+			return ocx.SendSMS(aServiceCenter, aPhone, aText, aFlash, aNeedReport);
 		}
 		public virtual void DeleteSMS(System.Int32 index)
 		{
@@ -694,8 +692,7 @@ namespace AxBluetoothFrameworkX
 			{
 				throw new AxHost.InvalidActiveXStateException("ReadSMS", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			BluetoothFrameworkX.BFSMSX ret = ocx.ReadSMS(index);
-			return ret;
+			return ocx.ReadSMS(index);
 		}
 		public virtual BluetoothFrameworkX.BFSMSesX ReadSMSes(BluetoothFrameworkX.BFSMSStatusX sMSStatus, System.Boolean makeNested)
 		{
@@ -703,8 +700,7 @@ namespace AxBluetoothFrameworkX
 			{
 				throw new AxHost.InvalidActiveXStateException("ReadSMSes", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			BluetoothFrameworkX.BFSMSesX ret = ocx.ReadSMSes(sMSStatus, makeNested);
-			return ret;
+			return ocx.ReadSMSes(sMSStatus, makeNested);
 		}
 		public virtual System.Int16 SendSMSByIndex(System.Int32 aIndex, System.String aPhone, System.Boolean aNeedReport)
 		{
@@ -712,8 +708,7 @@ namespace AxBluetoothFrameworkX
 			{
 				throw new AxHost.InvalidActiveXStateException("SendSMSByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.Int16 ret = ocx.SendSMSByIndex(aIndex, aPhone, aNeedReport);
-			return ret;
+			return ocx.SendSMSByIndex(aIndex, aPhone, aNeedReport);
 		}
 		/// <summary>
 		/// The component exposes PrefferedMemory as a property indexed by memory type. C# cannot
@@ -726,8 +721,7 @@ namespace AxBluetoothFrameworkX
 			{
 				throw new AxHost.InvalidActiveXStateException("get_PrefferedMemory", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			BluetoothFrameworkX.BFSMSMemoryX ret = ocx.get_PrefferedMemory(memoryType);
-			return ret;
+			return ocx.get_PrefferedMemory(memoryType);
 		}
 		public virtual void set_PrefferedMemory(BluetoothFrameworkX.BFSMSMemoryTypeX memoryType, BluetoothFrameworkX.BFSMSMemoryX value)
 		{
@@ -747,8 +741,7 @@ namespace AxBluetoothFrameworkX
 			{
 				throw new AxHost.InvalidActiveXStateException("get_SupportedMemories", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			BluetoothFrameworkX.BFSMSMemoriesX ret = ocx.get_SupportedMemories(memoryType);
-			return ret;
+			return ocx.get_SupportedMemories(memoryType);
 		}
 		/// <summary>
 		/// Only forwards the call to the component. Whether mass sending is active is read back
@@ -776,8 +769,7 @@ namespace AxBluetoothFrameworkX
 			{
 				throw new AxHost.InvalidActiveXStateException("CharToKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			BluetoothFrameworkX.BFKeyX ret = ocx.CharToKey(@char);
-			return ret;
+			return ocx.CharToKey(@char);
 		}
 		public virtual System.String KeyToChar(BluetoothFrameworkX.BFKeyX key)
 		{
@@ -785,8 +777,7 @@ namespace AxBluetoothFrameworkX
 			{
 				throw new AxHost.InvalidActiveXStateException("KeyToChar", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			System.String ret = ocx.KeyToChar(key);
-			return ret;
+			return ocx.KeyToChar(key);
 		}
 		/// <summary>
 		/// time and pause are Int16 values passed straight to the component, with no range checks
@@ -806,8 +797,7 @@ namespace AxBluetoothFrameworkX
 			{
 				throw new AxHost.InvalidActiveXStateException("ReadPhonebook", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			BluetoothFrameworkX.BFvCardsX ret = ocx.ReadPhonebook();
-			return ret;
+			return ocx.ReadPhonebook();
 		}
 		/// <summary>
 		/// The component fills response, so the caller's variable is overwritten with the reply.

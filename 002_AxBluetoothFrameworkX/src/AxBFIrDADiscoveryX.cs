@@ -163,8 +163,7 @@ namespace AxBluetoothFrameworkX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            BluetoothFrameworkX.BFIrDADeviceX ret = ocx.SelectDevice();
-            return (BluetoothFrameworkX.BFIrDADeviceX)ret;
+            return ocx.SelectDevice();
         }
 
         public virtual BluetoothFrameworkX.BFIrDADevicesX Discovery(bool blocking) 
@@ -173,8 +172,7 @@ namespace AxBluetoothFrameworkX
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Discovery", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            BluetoothFrameworkX.BFIrDADevicesX ret = ocx.Discovery(blocking);
-            return (BluetoothFrameworkX.BFIrDADevicesX)ret;
+            return ocx.Discovery(blocking);
         }
 
         protected override void CreateSink() 

@@ -103,7 +103,7 @@ namespace AxBluetoothFrameworkX
 			{
 				// Members work only while ocx is attached. Before AttachInterfaces runs, or if its
 				// cast failed, they throw rather than return a default.
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("PacketSize", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -111,7 +111,7 @@ namespace AxBluetoothFrameworkX
 			}
 			set
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("PacketSize", AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -127,7 +127,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("Active", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -135,7 +135,7 @@ namespace AxBluetoothFrameworkX
 			}
 			set
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("Active", AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -150,7 +150,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("ReadBuffer", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -158,7 +158,7 @@ namespace AxBluetoothFrameworkX
 			}
 			set
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("ReadBuffer", AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -173,7 +173,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("ReadTimeOut", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -181,7 +181,7 @@ namespace AxBluetoothFrameworkX
 			}
 			set
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("ReadTimeOut", AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -196,7 +196,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("Transport", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -204,7 +204,7 @@ namespace AxBluetoothFrameworkX
 			}
 			set
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("Transport", AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -219,7 +219,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("WriteBuffer", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -227,7 +227,7 @@ namespace AxBluetoothFrameworkX
 			}
 			set
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("WriteBuffer", AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -242,7 +242,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("WriteTimeOut", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -250,7 +250,7 @@ namespace AxBluetoothFrameworkX
 			}
 			set
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("WriteTimeOut", AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -270,7 +270,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("Cards", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -286,7 +286,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("BluetoothTransport", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -302,7 +302,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("COMPortTransport", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -318,7 +318,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("IrDATransport", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -334,7 +334,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("LastError", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -349,7 +349,7 @@ namespace AxBluetoothFrameworkX
 		{
 			get
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("ConnectTimeOut", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
@@ -357,7 +357,7 @@ namespace AxBluetoothFrameworkX
 			}
 			set
 			{
-				if ((object)(ocx) == null)
+				if (ocx == null)
 				{
 					throw new AxHost.InvalidActiveXStateException("ConnectTimeOut", AxHost.ActiveXInvokeKind.PropertySet);
 				}
@@ -375,7 +375,7 @@ namespace AxBluetoothFrameworkX
 		
 		public virtual void Load()
 		{
-			if ((object)(ocx) == null)
+			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("Load", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -385,7 +385,7 @@ namespace AxBluetoothFrameworkX
 		
 		public virtual void Save()
 		{
-			if ((object)(ocx) == null)
+			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("Save", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -395,7 +395,7 @@ namespace AxBluetoothFrameworkX
 		
 		public virtual void Close()
 		{
-			if ((object)(ocx) == null)
+			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("Close", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -405,7 +405,7 @@ namespace AxBluetoothFrameworkX
 		
 		public virtual void Open()
 		{
-			if ((object)(ocx) == null)
+			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("Open", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -415,7 +415,7 @@ namespace AxBluetoothFrameworkX
 		
 		public virtual void OpenDevice()
 		{
-			if ((object)(ocx) == null)
+			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("OpenDevice", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -425,7 +425,7 @@ namespace AxBluetoothFrameworkX
 		
 		public virtual void AboutBox()
 		{
-			if ((object)(ocx) == null)
+			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AboutBox", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
