@@ -594,14 +594,14 @@ namespace BluetoothFrameworkX
         public int m_dwCookie;
         
         /// <summary>
-        /// The null check is needed because each helper carries a single delegate. bContinue is
+        /// The null check is needed because each helper carries a single delegate. Abort is
         /// passed by reference, so a value the handler writes goes back to the component.
         /// </summary>
-        public void OnProgress(string strDeviceAddress, int dwTotalCount, int dwModCount, int dwErrorCount, int dwTransferDirection, ref bool bContinue)
+        public void OnProgress(string AName, int Index, int Count, int Position, int Size, ref bool Abort)
         {
             if ((this.m_OnProgressDelegate != null))
             {
-                this.m_OnProgressDelegate(strDeviceAddress, dwTotalCount, dwModCount, dwErrorCount, dwTransferDirection, ref bContinue);
+                this.m_OnProgressDelegate(AName, Index, Count, Position, Size, ref Abort);
             }
         }
         
@@ -937,14 +937,14 @@ namespace BluetoothFrameworkX
         public int m_dwCookie;
         
         /// <summary>
-        /// The bContinue written by the handler is passed back to the component through the ref
+        /// The Abort written by the handler is passed back to the component through the ref
         /// parameter.
         /// </summary>
-        public void OnProgress(string strDeviceAddress, int dwTotalCount, int dwModCount, int dwErrorCount, int dwTransferDirection, ref bool bContinue)
+        public void OnProgress(string AName, int Index, int Count, int Position, int Size, ref bool Abort)
         {
             if ((this.m_OnProgressDelegate != null))
             {
-                this.m_OnProgressDelegate(strDeviceAddress, dwTotalCount, dwModCount, dwErrorCount, dwTransferDirection, ref bContinue);
+                this.m_OnProgressDelegate(AName, Index, Count, Position, Size, ref Abort);
             }
         }
         

@@ -238,14 +238,14 @@ namespace BluetoothFrameworkX {
                 
         public IBFAuthenticatorXEvents_OnPINRequestEventHandler m_OnPINRequestDelegate;
         /// <summary>
-        /// pin0 is passed by reference. A value the handler assigns goes back to the component.
-        /// With no handler, pin0 is returned unchanged.
+        /// PIN is passed by reference. A value the handler assigns goes back to the component.
+        /// With no handler, PIN is returned unchanged.
         /// </summary>
-        public void OnPINRequest(string address, ref string pin0)
+        public void OnPINRequest(string AAddress, ref string PIN)
         {
             if (m_OnPINRequestDelegate != null)
             {
-                m_OnPINRequestDelegate(address, ref pin0);
+                m_OnPINRequestDelegate(AAddress, ref PIN);
                 return;
             }
             return;
@@ -463,45 +463,45 @@ namespace BluetoothFrameworkX {
                 
         public IBFGSMModemClientXEvents_OnPhonebookProgressEventHandler m_OnPhonebookProgressDelegate;
         /// <summary>
-        /// type, memory and index are passed through unchanged, so the handler receives the
+        /// AType, AMemory and AIndex are passed through unchanged, so the handler receives the
         /// component's own values.
         /// </summary>
-        public void OnNew(BFSMSTypeX type, BFSMSMemoryX memory, int index)
+        public void OnNew(BFSMSTypeX AType, BFSMSMemoryX AMemory, int AIndex)
         {
             if (m_OnNewDelegate != null)
             {
-                m_OnNewDelegate(type, memory, index);
+                m_OnNewDelegate(AType, AMemory, AIndex);
                 return;
             }
         }
         
         /// <summary>
-        /// completed and total are passed as the component reports them. No range check or ordering
+        /// AIndex and ATotal are passed as the component reports them. No range check or ordering
         /// is applied here.
         /// </summary>
-        public void OnProgress(int completed, int total)
+        public void OnProgress(int AIndex, int ATotal)
         {
             if (m_OnProgressDelegate != null)
             {
-                m_OnProgressDelegate(completed, total);
+                m_OnProgressDelegate(AIndex, ATotal);
                 return;
             }
         }
         
-        public void OnSendComplete(int index)
+        public void OnSendComplete(int Index)
         {
             if (m_OnSendCompleteDelegate != null)
             {
-                m_OnSendCompleteDelegate(index);
+                m_OnSendCompleteDelegate(Index);
                 return;
             }
         }
         
-        public void OnSendStart(int index)
+        public void OnSendStart(int ATotal)
         {
             if (m_OnSendStartDelegate != null)
             {
-                m_OnSendStartDelegate(index);
+                m_OnSendStartDelegate(ATotal);
                 return;
             }
         }
@@ -526,20 +526,20 @@ namespace BluetoothFrameworkX {
             return;
         }
         
-        public void OnDown(BFKeyX key)
+        public void OnDown(BFKeyX Key)
         {
             if (m_OnDownDelegate != null)
             {
-                m_OnDownDelegate(key);
+                m_OnDownDelegate(Key);
                 return;
             }
         }
         
-        public void OnUp(BFKeyX key)
+        public void OnUp(BFKeyX Key)
         {
             if (m_OnUpDelegate != null)
             {
-                m_OnUpDelegate(key);
+                m_OnUpDelegate(Key);
                 return;
             }
         }
@@ -547,11 +547,11 @@ namespace BluetoothFrameworkX {
         /// <summary>
         /// Same forwarding as OnProgress, but for phonebook transfer progress.
         /// </summary>
-        public void OnPhonebookProgress(int completed, int total)
+        public void OnPhonebookProgress(int AIndex, int ATotal)
         {
             if (m_OnPhonebookProgressDelegate != null)
             {
-                m_OnPhonebookProgressDelegate(completed, total);
+                m_OnPhonebookProgressDelegate(AIndex, ATotal);
                 return;
             }
         }

@@ -304,11 +304,11 @@ namespace BluetoothFrameworkX
         [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
         public sealed class IBFBluetoothMassSenderXEvents_SinkHelper : IBFBluetoothMassSenderXEvents
         {
-            public void OnDiscoveryComplete(Int32 nDevicesFound)
+            public void OnDiscoveryComplete(Int32 Count)
             {
                 if (null != m_OnDiscoveryCompleteDelegate)
                 {
-                    m_OnDiscoveryCompleteDelegate(nDevicesFound);
+                    m_OnDiscoveryCompleteDelegate(Count);
                     return;
                 }
     
@@ -345,102 +345,102 @@ namespace BluetoothFrameworkX
             } // OnStopped
     
             /// <summary>
-            /// bAccept is passed by reference, so the handler's decision goes back to the COM
+            /// Accept is passed by reference, so the handler's decision goes back to the COM
             /// caller. With no handler, the caller's value comes back unchanged.
             /// </summary>
-            public void OnAcceptDevice(BFBluetoothDeviceX pDevice, ref bool bAccept)
+            public void OnAcceptDevice(BFBluetoothDeviceX Device, ref bool Accept)
             {
                 if (null != m_OnAcceptDeviceDelegate)
                 {
-                    m_OnAcceptDeviceDelegate(pDevice, ref bAccept);
+                    m_OnAcceptDeviceDelegate(Device, ref Accept);
                     return;
                 }
     
             } // OnAcceptDevice
     
             /// <summary>
-            /// strFilename and bCancel flow back to the COM caller. With no handler, both are
+            /// FileName and More flow back to the COM caller. With no handler, both are
             /// returned exactly as they were received.
             /// </summary>
-            public void OnNeedFile(BFBluetoothDeviceX pDevice, ref String strFilename, ref bool bCancel)
+            public void OnNeedFile(BFBluetoothDeviceX Device, ref String FileName, ref bool More)
             {
                 if (null != m_OnNeedFileDelegate)
                 {
-                    m_OnNeedFileDelegate(pDevice, ref strFilename, ref bCancel);
+                    m_OnNeedFileDelegate(Device, ref FileName, ref More);
                     return;
                 }
     
             } // OnNeedFile
     
-            public void OnSendComplete(BFBluetoothDeviceX pDevice, BFMSSendResultX sendResult)
+            public void OnSendComplete(BFBluetoothDeviceX Device, BFMSSendResultX Status)
             {
                 if (null != m_OnSendCompleteDelegate)
                 {
-                    m_OnSendCompleteDelegate(pDevice, sendResult);
+                    m_OnSendCompleteDelegate(Device, Status);
                     return;
                 }
     
             } // OnSendComplete
     
-            public void OnSendStart(BFBluetoothDeviceX pDevice)
+            public void OnSendStart(BFBluetoothDeviceX Device)
             {
                 if (null != m_OnSendStartDelegate)
                 {
-                    m_OnSendStartDelegate(pDevice);
+                    m_OnSendStartDelegate(Device);
                     return;
                 }
     
             } // OnSendStart
     
-            public void OnSendvCardComplete(BFBluetoothDeviceX pDevice, BFMSSendResultX sendResult)
+            public void OnSendvCardComplete(BFBluetoothDeviceX Device, BFMSSendResultX Status)
             {
                 if (null != m_OnSendvCardCompleteDelegate)
                 {
-                    m_OnSendvCardCompleteDelegate(pDevice, sendResult);
+                    m_OnSendvCardCompleteDelegate(Device, Status);
                     return;
                 }
     
             } // OnSendvCardComplete
     
-            public void OnSendvCardStart(BFBluetoothDeviceX pDevice)
+            public void OnSendvCardStart(BFBluetoothDeviceX Device)
             {
                 if (null != m_OnSendvCardStartDelegate)
                 {
-                    m_OnSendvCardStartDelegate(pDevice);
+                    m_OnSendvCardStartDelegate(Device);
                     return;
                 }
     
             } // OnSendvCardStart
     
-            public void OnSendFileComplete(BFBluetoothDeviceX pDevice, String strFile, BFMSSendResultX sendResult)
+            public void OnSendFileComplete(BFBluetoothDeviceX Device, String FileName, BFMSSendResultX Status)
             {
                 if (null != m_OnSendFileCompleteDelegate)
                 {
-                    m_OnSendFileCompleteDelegate(pDevice, strFile, sendResult);
+                    m_OnSendFileCompleteDelegate(Device, FileName, Status);
                     return;
                 }
     
             } // OnSendFileComplete
     
-            public void OnSendFileStart(BFBluetoothDeviceX pDevice, String strFile)
+            public void OnSendFileStart(BFBluetoothDeviceX Device, String FileName)
             {
                 if (null != m_OnSendFileStartDelegate)
                 {
-                    m_OnSendFileStartDelegate(pDevice, strFile);
+                    m_OnSendFileStartDelegate(Device, FileName);
                     return;
                 }
     
             } // OnSendFileStart
     
             /// <summary>
-            /// nTotalFiles and nCurFile are passed through as received, with no check of their
+            /// Position and Size are passed through as received, with no check of their
             /// range or order.
             /// </summary>
-            public void OnProgress(BFBluetoothDeviceX pDevice, String strFile, Int32 nTotalFiles, Int32 nCurFile)
+            public void OnProgress(BFBluetoothDeviceX Device, String FileName, Int32 Position, Int32 Size)
             {
                 if (null != m_OnProgressDelegate)
                 {
-                    m_OnProgressDelegate(pDevice, strFile, nTotalFiles, nCurFile);
+                    m_OnProgressDelegate(Device, FileName, Position, Size);
                     return;
                 }
     

@@ -52,22 +52,22 @@ namespace BluetoothFrameworkX {
         /// The device object is passed to the handler exactly as the COM side supplied it. An
         /// exception thrown by the handler is not caught here.
         /// </summary>
-        public void OnDeviceFound(BFBluetoothDeviceX device)
+        public void OnDeviceFound(BFBluetoothDeviceX Device)
         {
             if(m_OnDeviceFoundDelegate != null)
-                m_OnDeviceFoundDelegate(device);
+                m_OnDeviceFoundDelegate(Device);
         }
         
-        public void OnDeviceLost(BFBluetoothDeviceX oldDevice)
+        public void OnDeviceLost(BFBluetoothDeviceX Device)
         {
             if(m_OnDeviceLostDelegate != null)
-                m_OnDeviceLostDelegate(oldDevice);
+                m_OnDeviceLostDelegate(Device);
         }
         
-        public void OnComplete(BFBluetoothDevicesX devices)
+        public void OnComplete(BFBluetoothDevicesX Devices)
         {
             if(m_OnCompleteDelegate != null)
-                m_OnCompleteDelegate(devices);
+                m_OnCompleteDelegate(Devices);
         }
 
         /// <summary>

@@ -10,14 +10,14 @@ namespace BluetoothFrameworkX
         public IBFFileTransferClientXEvents_OnDisconnectEventHandler m_OnDisconnectDelegate;
         public IBFFileTransferClientXEvents_OnDataEventHandler m_OnDataDelegate;
         /// <summary>
-        /// f is passed by reference, so a value the handler writes to it goes back to the native
-        /// caller. With no handler set, f is left as the caller passed it.
+        /// Abort is passed by reference, so a value the handler writes to it goes back to the native
+        /// caller. With no handler set, Abort is left as the caller passed it.
         /// </summary>
-        public void OnProgress(string a, int b, int c, int d, int e, ref bool f)
+        public void OnProgress(string AName, int Index, int Count, int Position, int Size, ref bool Abort)
         {
             if(this.m_OnProgressDelegate != null)
             {
-                this.m_OnProgressDelegate(a, b, c, d, e, ref f);
+                this.m_OnProgressDelegate(AName, Index, Count, Position, Size, ref Abort);
             }
         }
         public void OnDisconnect()

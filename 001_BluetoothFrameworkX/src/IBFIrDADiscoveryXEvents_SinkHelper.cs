@@ -59,25 +59,25 @@ namespace BluetoothFrameworkX
         /// <summary>
         /// The device object is passed to the handler exactly as the native side supplied it.
         /// </summary>
-        public void OnDeviceFound(BFIrDADeviceX a)
+        public void OnDeviceFound(BFIrDADeviceX Device)
         {
             if(this.m_OnDeviceFoundDelegate != null)
             {
-                this.m_OnDeviceFoundDelegate(a);
+                this.m_OnDeviceFoundDelegate(Device);
             }
         }
-        public void OnDeviceLost(BFIrDADeviceX a)
+        public void OnDeviceLost(BFIrDADeviceX Device)
         {
             if(this.m_OnDeviceLostDelegate != null)
             {
-                this.m_OnDeviceLostDelegate(a);
+                this.m_OnDeviceLostDelegate(Device);
             }
         }
-        public void OnComplete(BFIrDADevicesX a)
+        public void OnComplete(BFIrDADevicesX Devices)
         {
             if(this.m_OnCompleteDelegate != null)
             {
-                this.m_OnCompleteDelegate(a);
+                this.m_OnCompleteDelegate(Devices);
             }
         }
         /// <summary>

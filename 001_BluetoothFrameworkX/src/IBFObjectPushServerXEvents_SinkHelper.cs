@@ -20,11 +20,11 @@ namespace BluetoothFrameworkX
         /// connection point.
         /// </summary>
         public int m_dwCookie;
-        public void OnProgress(string bstrName, int iCode, int iN, ref bool bCancel)
+        public void OnProgress(string AName, int APosition, int ASize, ref bool AAbort)
         {
-            // bCancel goes to the handler by reference, so the value the handler leaves in it is
+            // AAbort goes to the handler by reference, so the value the handler leaves in it is
             // handed back to the component that raised the event.
-            if (m_OnProgressDelegate != null) m_OnProgressDelegate(bstrName, iCode, iN, ref bCancel);
+            if (m_OnProgressDelegate != null) m_OnProgressDelegate(AName, APosition, ASize, ref AAbort);
             return;
         }
         public void OnConnect()
@@ -37,16 +37,16 @@ namespace BluetoothFrameworkX
             if (m_OnDisconnectDelegate != null) m_OnDisconnectDelegate();
             return;
         }
-        public void OnObject(string bstrFilename)
+        public void OnObject(string AName)
         {
-            if (m_OnObjectDelegate != null) m_OnObjectDelegate(bstrFilename);
+            if (m_OnObjectDelegate != null) m_OnObjectDelegate(AName);
             return;
         }
-        public void OnObjectStream(BFByteArrayX pStream, string bstrName)
+        public void OnObjectStream(BFByteArrayX Data, string Name)
         {
-            // pStream and bstrName are passed straight to the handler. When no handler is set, the
-            // call is dropped without touching pStream.
-            if (m_OnObjectStreamDelegate != null) m_OnObjectStreamDelegate(pStream, bstrName);
+            // Data and Name are passed straight to the handler. When no handler is set, the
+            // call is dropped without touching Data.
+            if (m_OnObjectStreamDelegate != null) m_OnObjectStreamDelegate(Data, Name);
             return;
         }
         /// <summary>

@@ -23,10 +23,10 @@ namespace BluetoothFrameworkX
         /// Abort is passed by reference, so a value the handler assigns is returned to the caller
         /// of OnProgress. With no handler set, Abort is left as passed in.
         /// </summary>
-        public void OnProgress(string Phonebook, int received, int totalRecords, int newRecords, int missedRecords, ref Boolean Abort)
+        public void OnProgress(string AName, int Index, int Count, int Position, int Size, ref Boolean Abort)
         {
             if (m_OnProgressDelegate != null)
-                m_OnProgressDelegate(Phonebook, received, totalRecords, newRecords, missedRecords, ref Abort);
+                m_OnProgressDelegate(AName, Index, Count, Position, Size, ref Abort);
         }
 
         public void OnDisconnect()

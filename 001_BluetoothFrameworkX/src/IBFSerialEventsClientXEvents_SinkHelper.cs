@@ -21,10 +21,10 @@ namespace BluetoothFrameworkX
         /// </summary>
         public int m_dwCookie;
 
-        public void OnEvent([In] string Data)
+        public void OnEvent([In] string EventData)
         {
             if (m_OnEventDelegate != null)
-                m_OnEventDelegate(Data);
+                m_OnEventDelegate(EventData);
         }
 
         public void OnData()
