@@ -114,8 +114,8 @@ namespace BluetoothFrameworkX
                 {
                     // The count is taken before any removal. The loop makes at most one removal
                     // and then breaks, so it never indexes past the shortened list.
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         // Helpers created by the other add methods have this field null and are
@@ -127,10 +127,10 @@ namespace BluetoothFrameworkX
                             // Only the first match goes. A handler added twice needs two removals.
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            // cnt_2 is the count before RemoveAt, so 1 here means the list is now
+                            // count was taken before RemoveAt, so 1 here means the list is now
                             // empty. For example, one helper is removed, zero are left, and the
                             // connection point is released.
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 // Drops this wrapper's reference to the connection point. Both
                                 // fields are then cleared so the next add runs Init again.
@@ -185,8 +185,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnStartSearchDelegate != null) 
@@ -195,7 +195,7 @@ namespace BluetoothFrameworkX
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -248,8 +248,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnStopMonitoringDelegate != null) 
@@ -258,7 +258,7 @@ namespace BluetoothFrameworkX
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -310,8 +310,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnStopSearchDelegate != null) 
@@ -320,7 +320,7 @@ namespace BluetoothFrameworkX
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -373,8 +373,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnDeviceFoundDelegate != null) 
@@ -383,7 +383,7 @@ namespace BluetoothFrameworkX
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -436,8 +436,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnDeviceLostDelegate != null) 
@@ -446,7 +446,7 @@ namespace BluetoothFrameworkX
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -499,8 +499,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnCompleteDelegate != null) 
@@ -509,7 +509,7 @@ namespace BluetoothFrameworkX
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -721,8 +721,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFSyncClientXEvents_SinkHelper helper = ((IBFSyncClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnProgressDelegate != null) 
@@ -733,7 +733,7 @@ namespace BluetoothFrameworkX
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count was taken before RemoveAt, so 1 means this was the last
                             // helper, and the connection point is released.
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -785,8 +785,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFSyncClientXEvents_SinkHelper helper = ((IBFSyncClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnDisconnectDelegate != null) 
@@ -795,7 +795,7 @@ namespace BluetoothFrameworkX
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -848,8 +848,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFSyncClientXEvents_SinkHelper helper = ((IBFSyncClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnDataDelegate != null) 
@@ -858,7 +858,7 @@ namespace BluetoothFrameworkX
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -1054,8 +1054,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFObjectPushClientXEvents_SinkHelper helper = ((IBFObjectPushClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnProgressDelegate != null) 
@@ -1066,7 +1066,7 @@ namespace BluetoothFrameworkX
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // A count of 1 taken before RemoveAt means the list is now empty, so
                             // the connection point is released.
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -1118,8 +1118,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFObjectPushClientXEvents_SinkHelper helper = ((IBFObjectPushClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnDisconnectDelegate != null) 
@@ -1128,7 +1128,7 @@ namespace BluetoothFrameworkX
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -1181,8 +1181,8 @@ namespace BluetoothFrameworkX
             {
                 if ((this.m_aEventSinkHelpers != null))
                 {
-                    int cnt_2 = this.m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < cnt_2); i = (i + 1))
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFObjectPushClientXEvents_SinkHelper helper = ((IBFObjectPushClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if ((((helper.m_OnDataDelegate != null) 
@@ -1191,7 +1191,7 @@ namespace BluetoothFrameworkX
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((cnt_2 == 1))
+                            if ((count == 1))
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
