@@ -120,9 +120,7 @@ namespace BluetoothFrameworkX
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         // Helpers created by the other add methods have this field null and are
                         // skipped.
-                        if ((((helper.m_OnStartMonitoringDelegate != null) 
-                                    && (helper.m_OnStartMonitoringDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnStartMonitoringDelegate != null && helper.m_OnStartMonitoringDelegate.Equals(NewSink))
                         {
                             // Only the first match goes. A handler added twice needs two removals.
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -189,9 +187,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnStartSearchDelegate != null) 
-                                    && (helper.m_OnStartSearchDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnStartSearchDelegate != null && helper.m_OnStartSearchDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -252,9 +248,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnStopMonitoringDelegate != null) 
-                                    && (helper.m_OnStopMonitoringDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnStopMonitoringDelegate != null && helper.m_OnStopMonitoringDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -314,9 +308,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnStopSearchDelegate != null) 
-                                    && (helper.m_OnStopSearchDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnStopSearchDelegate != null && helper.m_OnStopSearchDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -377,9 +369,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnDeviceFoundDelegate != null) 
-                                    && (helper.m_OnDeviceFoundDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnDeviceFoundDelegate != null && helper.m_OnDeviceFoundDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -440,9 +430,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnDeviceLostDelegate != null) 
-                                    && (helper.m_OnDeviceLostDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnDeviceLostDelegate != null && helper.m_OnDeviceLostDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -503,9 +491,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFBluetoothDiscoveryXEvents_SinkHelper helper = ((IBFBluetoothDiscoveryXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnCompleteDelegate != null) 
-                                    && (helper.m_OnCompleteDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnCompleteDelegate != null && helper.m_OnCompleteDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -725,9 +711,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFSyncClientXEvents_SinkHelper helper = ((IBFSyncClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnProgressDelegate != null) 
-                                    && (helper.m_OnProgressDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnProgressDelegate != null && helper.m_OnProgressDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -789,9 +773,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFSyncClientXEvents_SinkHelper helper = ((IBFSyncClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnDisconnectDelegate != null) 
-                                    && (helper.m_OnDisconnectDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnDisconnectDelegate != null && helper.m_OnDisconnectDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -852,9 +834,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFSyncClientXEvents_SinkHelper helper = ((IBFSyncClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnDataDelegate != null) 
-                                    && (helper.m_OnDataDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnDataDelegate != null && helper.m_OnDataDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1058,9 +1038,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFObjectPushClientXEvents_SinkHelper helper = ((IBFObjectPushClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnProgressDelegate != null) 
-                                    && (helper.m_OnProgressDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnProgressDelegate != null && helper.m_OnProgressDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1122,9 +1100,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFObjectPushClientXEvents_SinkHelper helper = ((IBFObjectPushClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnDisconnectDelegate != null) 
-                                    && (helper.m_OnDisconnectDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnDisconnectDelegate != null && helper.m_OnDisconnectDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1185,9 +1161,7 @@ namespace BluetoothFrameworkX
                     for (int i = 0; (i < count); i = (i + 1))
                     {
                         IBFObjectPushClientXEvents_SinkHelper helper = ((IBFObjectPushClientXEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if ((((helper.m_OnDataDelegate != null) 
-                                    && (helper.m_OnDataDelegate.Equals(NewSink) == true)) 
-                                    == true))
+                        if (helper.m_OnDataDelegate != null && helper.m_OnDataDelegate.Equals(NewSink))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -64,7 +64,7 @@ namespace BluetoothFrameworkX
                                 // removed. If the same handler was added twice, it takes two
                                 // removes to detach both. Removing a handler that was never added
                                 // does nothing.
-                                if (null != eventSink.m_OnProgressDelegate && true == eventSink.m_OnProgressDelegate.Equals(value))
+                                if (null != eventSink.m_OnProgressDelegate && eventSink.m_OnProgressDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -118,7 +118,7 @@ namespace BluetoothFrameworkX
                                 IBFFileTransferClientXEvents_SinkHelper eventSink = (IBFFileTransferClientXEvents_SinkHelper)m_aEventSinkHelpers[i];
                                 // Same rules as OnProgress: the first equal delegate only, and
                                 // release once no sinks remain.
-                                if (null != eventSink.m_OnDisconnectDelegate && true == eventSink.m_OnDisconnectDelegate.Equals(value))
+                                if (null != eventSink.m_OnDisconnectDelegate && eventSink.m_OnDisconnectDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -167,7 +167,7 @@ namespace BluetoothFrameworkX
                                 IBFFileTransferClientXEvents_SinkHelper eventSink = (IBFFileTransferClientXEvents_SinkHelper)m_aEventSinkHelpers[i];
                                 // Same rules as OnProgress: the first equal delegate only, and
                                 // release once no sinks remain.
-                                if (null != eventSink.m_OnDataDelegate && true == eventSink.m_OnDataDelegate.Equals(value))
+                                if (null != eventSink.m_OnDataDelegate && eventSink.m_OnDataDelegate.Equals(value))
                                 {
                                     m_aEventSinkHelpers.RemoveAt(i);
                                     m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);

@@ -1,7 +1,7 @@
 namespace AxBluetoothFrameworkX
 {
   /// <summary>
-    /// The OnDiscoveryComplete event is raised when check the diovery is Complete.
+    /// The OnDiscoveryComplete event is raised when the discovery is complete.
     /// </summary>
     public delegate void IBFBluetoothMassSenderXEvents_OnDiscoveryCompleteEventHandler(object sender, IBFBluetoothMassSenderXEvents_OnDiscoveryCompleteEvent e);
 }
